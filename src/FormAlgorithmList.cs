@@ -422,6 +422,7 @@ namespace WelnoTix
                 RestoreAlgoData(dataApp);
                 //界面数据显示
                 FormInit();
+                RefreshButtonState();
             }
         }
 
@@ -517,8 +518,6 @@ namespace WelnoTix
                 data.AES256AlgorithmList[i] = new AES256Algorithm();
                 data.AES256AlgorithmList[i].Id = "FFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFF";
             }
-
-            RefreshButtonState();
         }
 
         private void UpdateAlgoMessage(int rowIdx, int algoIndex)
