@@ -24,6 +24,8 @@ namespace WelnoTix.CustomControls
             {
                 base.UpdateEditText();
             }
+            // As the Text setter of .NET does, so the next typed text is taken as typing.
+            ChangingText = false;
         }
     }
 }
