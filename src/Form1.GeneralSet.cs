@@ -403,7 +403,7 @@ namespace WelnoTix
 
 		/// <summary>
 		/// Shows, hides and moves controls per model and feature flags. It runs after FormInit, so
-		/// any list it clears loses the selection FormInit made.
+		/// any list it clears has to be selected again here.
 		/// </summary>
 		private void SetControlsState()
 		{
@@ -456,8 +456,6 @@ namespace WelnoTix
 				if (Form1.LanguageFlg == 0)
 				{
 					this.groupBox_VoiceAnnouncement.Text = "开机播报";
-					// Clearing Items resets SelectedIndex to -1, so the selection made in FormInit
-					// is not kept.
 					this.comboBox_StartupVoiceSelect.Items.Clear();
 					this.comboBox_StartupVoiceSelect.Items.Add("提示音");
 					this.comboBox_StartupVoiceSelect.Items.Add("静音");
@@ -469,6 +467,8 @@ namespace WelnoTix
 					this.comboBox_StartupVoiceSelect.Items.Add("Tone of the prompt");
 					this.comboBox_StartupVoiceSelect.Items.Add("Mute");
 				}
+				// Clearing Items reset SelectedIndex to -1, so the stored selection is made again.
+				this.comboBox_StartupVoiceSelect.SelectedIndex = (int)this.GennelSetData.PowerOnAnnouncementSelect;
 			}
 			// This overrides the DisplayFuncFlg and M34 settings above, so the group is hidden for
 			// every model.
