@@ -168,6 +168,7 @@ namespace WelnoTix
                     value = 0;
                 }
                 dTMFGain_N = value;
+                NotifyPropertyChanged("DTMFGain_N");
             }  //set方法  
         }
 
@@ -262,6 +263,7 @@ namespace WelnoTix
                     value = 0;
                 }
                 dTMFGain_W = value;
+                NotifyPropertyChanged("DTMFGain_W");
             }  //set方法  
         }
     }

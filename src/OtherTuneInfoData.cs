@@ -38,7 +38,7 @@ namespace WelnoTix
                     value = 0;
                 }
                 anaMicGain2lv = value;
-                NotifyPropertyChanged("MicGain2lv"); 
+                NotifyPropertyChanged("AnaMicGain2lv"); 
             }  //set方法  
         }
         private int anaMicGain3lv = 2;
@@ -52,7 +52,7 @@ namespace WelnoTix
                     value = 0;
                 }
                 anaMicGain3lv = value;
-                NotifyPropertyChanged("MicGain3lv"); 
+                NotifyPropertyChanged("AnaMicGain3lv"); 
             }  //set方法  
         }
 
@@ -69,7 +69,7 @@ namespace WelnoTix
                     value = 0;
                 }
                 anaSpkGain = value;
-                NotifyPropertyChanged("SpkGain"); 
+                NotifyPropertyChanged("AnaSpkGain"); 
             }  //set方法  
         }
 

@@ -27,8 +27,13 @@ namespace WelnoTix.Tests
 
         [Theory]
         [InlineData(typeof(BK4819InfoData), "CTCSSGain_N", 127)]
+        [InlineData(typeof(BK4819InfoData), "DTMFGain_N", 100)]
+        [InlineData(typeof(BK4819InfoData), "DTMFGain_W", 100)]
         [InlineData(typeof(CfgInfoData), "Tag", 0xFFFFFFFFu)]
         [InlineData(typeof(OtherTuneInfoData), "DigMicGain3lv", 31)]
+        [InlineData(typeof(OtherTuneInfoData), "AnaMicGain2lv", 31)]
+        [InlineData(typeof(OtherTuneInfoData), "AnaMicGain3lv", 31)]
+        [InlineData(typeof(OtherTuneInfoData), "AnaSpkGain", 16384)]
         [InlineData(typeof(PublicNetInfoData), "Url", "http://example%d")]
         public void SetterStoresTheValueAndRaisesPropertyChangedUnderItsName(Type type, string name, object value)
         {
