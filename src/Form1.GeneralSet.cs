@@ -383,14 +383,17 @@ namespace WelnoTix
 			this.checkBox_GPSSwitch.Checked = GeneralFunction.ByteToBool(this.GennelSetData.GPSSwitch);
 			this.checkBox_GPSTransfer.Checked = GeneralFunction.ByteToBool(this.GennelSetData.GPSTransfer);
 			this.checkBox_FallAlarm.Checked = GeneralFunction.ByteToBool(this.GennelSetData.FallAlarm);
-			// M34 and M34i are limited to indexes 0 and 1 here, and FormDataSave writes 2 only
-			// when the Chinese mute text is selected. The change goes into the shared settings
-			// object, so it remains even if the dialog is cancelled.
-			if ((Form1.MODEL == "M34" || Form1.MODEL == "M34i") && this.GennelSetData.PowerOnAnnouncementSelect == 2)
+			this.cBox_GpsOutputMode.SelectedIndex = (int)this.GennelSetData.GpsOutputMode;
+			this.cmbGPSAutoReportTime.SelectedIndex = (int)this.GennelSetData.GpsAutoReportTime;
+			// M34 and M34i list only the tone and mute, so a stored mute (2) is shown at index 1,
+			// and FormDataSave writes the mute text back as 2. The settings object is left as it
+			// is until the dialog saves.
+			int startupVoice = (int)this.GennelSetData.PowerOnAnnouncementSelect;
+			if ((Form1.MODEL == "M34" || Form1.MODEL == "M34i") && startupVoice == 2)
 	        {
-				this.GennelSetData.PowerOnAnnouncementSelect = 1;
+				startupVoice = 1;
 	        }
-			this.comboBox_StartupVoiceSelect.SelectedIndex = (int)this.GennelSetData.PowerOnAnnouncementSelect;
+			this.comboBox_StartupVoiceSelect.SelectedIndex = startupVoice;
 			// CheckedChanged fires only when Checked actually changes. With a stored false the
 			// handler never runs, so without this line the combo would stay enabled.
 			this.comboBox_VoiceAnnouncement.Enabled = this.checkBox_CHVoiceAnnouncement.Checked;
@@ -448,6 +451,7 @@ namespace WelnoTix
 				// checkbox. The combo goes 5 px right of the label and 4 px higher, so it lines up
 				// with the label text.
 				int x = this.checkBox_FunctionVoice.Location.X;
+				int startupVoice = this.comboBox_StartupVoiceSelect.SelectedIndex;
 				int y = this.checkBox_FunctionVoice.Location.Y;
 				this.label_StartupVoiceSelect.Location = new Point(x, y);
 				x = 169;
@@ -467,8 +471,8 @@ namespace WelnoTix
 					this.comboBox_StartupVoiceSelect.Items.Add("Tone of the prompt");
 					this.comboBox_StartupVoiceSelect.Items.Add("Mute");
 				}
-				// Clearing Items reset SelectedIndex to -1, so the stored selection is made again.
-				this.comboBox_StartupVoiceSelect.SelectedIndex = (int)this.GennelSetData.PowerOnAnnouncementSelect;
+				// Clearing Items reset SelectedIndex to -1, so FormInit's selection is made again.
+				this.comboBox_StartupVoiceSelect.SelectedIndex = startupVoice;
 			}
 			// This overrides the DisplayFuncFlg and M34 settings above, so the group is hidden for
 			// every model.
@@ -483,8 +487,9 @@ namespace WelnoTix
         private void FormDataSave()
         {
             GennelSetData.RadioAlias = this.textBox_RadioName.Text;
-            // Throws FormatException on empty or non-numeric text, so this depends on
-            // textBox_RadioID_Leave having restored a valid number first.
+            // The title-bar close can arrive while the box still has focus, before Leave has
+            // restored a valid number, so Leave runs here first.
+            textBox_RadioID_Leave(this, EventArgs.Empty);
             GennelSetData.RadioID = Convert.ToInt32(textBox_RadioID.Text);
             GennelSetData.ProgramPwd = this.textBox_PCProgramPwd.Text;
             GennelSetData.CallAlertToneDuration = (int)numericUpDown_CallAlertToneDuration.Value;
@@ -506,9 +511,9 @@ namespace WelnoTix
             GennelSetData.FallAlarm = GeneralFunction.BoolToByte(this.checkBox_FallAlarm.Checked);            
             GennelSetData.VoiceAnnouncement = (byte)this.comboBox_VoiceAnnouncement.SelectedIndex;
             GennelSetData.VoiceAnnouncementType = (byte)this.comboBox_VoiceAnnouncementType.SelectedIndex;
-            // Only the Chinese caption is compared here. Every other selection, including the
-            // English list on M34, is stored by its index.
-            if (this.comboBox_StartupVoiceSelect.Text == "静音")
+            // The mute text is stored as 2 in both languages, also from M34's two-item list. Every
+            // other selection is stored by its index.
+            if (this.comboBox_StartupVoiceSelect.Text == "静音" || this.comboBox_StartupVoiceSelect.Text == "Mute")
             {
                 GennelSetData.PowerOnAnnouncementSelect = 2;
             }
@@ -793,10 +798,12 @@ namespace WelnoTix
         /// WM_SYSCOMMAND (0x112) with SC_CLOSE (0xF060) comes from the title-bar X, the system menu
         /// and Alt+F4, so these save like OK instead of discarding. Close() sends WM_CLOSE rather
         /// than this message, so there is no second save. Only Cancel leaves without saving.
+        /// The low four bits of WParam are the system's own (a double-click on the window icon sends
+        /// 0xF063), so they are masked off.
         /// </summary>
         protected override void WndProc(ref Message message)
         {
-            if (message.Msg == 0x112 && (int)message.WParam == 0xF060)
+            if (message.Msg == 0x112 && ((int)message.WParam & 0xFFF0) == 0xF060)
             {
                 FormDataSave();
                 this.Close();

@@ -404,7 +404,7 @@ namespace WelnoTix
             }
             else
             {
-                e.Handled = false;
+                e.Handled = true;
             }
         }
         private void textBox_DKeyAssignment_Leave(object sender, EventArgs e)
@@ -509,7 +509,9 @@ namespace WelnoTix
             {
                 case WM_SYSCOMMAND:
                     int command = message.WParam.ToInt32();
-                    if (command == SC_CLOSE)
+                    // The low four bits are the system's own, as in 0xF063 from a double-click on
+                    // the window icon.
+                    if ((command & 0xFFF0) == SC_CLOSE)
                     {
                         // Same save and one-touch key repointing as button_OK_Click; a change to
                         // one must be made in both.

@@ -332,13 +332,14 @@ namespace WelnoTix
         }
 
         /// <summary>
-        /// When this message number arrives with this WParam, the data is saved and the form
+        /// When this message number arrives with this WParam, less the low four bits that the system
+        /// uses (0xF063 comes from a double-click on the window icon), the data is saved and the form
         /// closed, and the method returns before base.WndProc. Default handling therefore never
         /// runs for that pair. Every other message goes to the base class unchanged.
         /// </summary>
         protected override void WndProc(ref System.Windows.Forms.Message message)
         {
-            if (message.Msg == 274 && (int)message.WParam == 61536)
+            if (message.Msg == 274 && ((int)message.WParam & 0xFFF0) == 61536)
             {
                 this.FormDataSave();
                 this.Close();

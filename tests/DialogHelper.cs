@@ -1,3 +1,5 @@
+using System;
+using System.Reflection;
 using System.Windows.Forms;
 
 namespace WelnoTix.Tests
@@ -22,6 +24,20 @@ namespace WelnoTix.Tests
                 form.Show();
             }
             Find<Button>(form, buttonName).PerformClick();
+        }
+
+        /// <summary>
+        /// Sends what Mono's X11 driver sends when the window manager's close box is pressed;
+        /// Windows sends 0xF063 for a double-click on the window icon.
+        /// </summary>
+        public static void CloseBox(Form form, int command = 0xF060)
+        {
+            if (!form.Visible)
+            {
+                form.Show();
+            }
+            object[] args = { Message.Create(form.Handle, 0x112, (IntPtr)command, IntPtr.Zero) };
+            typeof(Form).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, args);
         }
     }
 }

@@ -12,6 +12,9 @@ namespace WelnoTix.Tests
         public void OkStoresTheChangedSettings()
         {
             DataApplicationInfo data = new DataApplicationInfo();
+            // The GPS combos are hidden, so OK must keep what is stored.
+            data.GeneralSetInfo.GpsOutputMode = 2;
+            data.GeneralSetInfo.GpsAutoReportTime = 5;
             using (FormGeneralSet form = new FormGeneralSet(data))
             {
                 DialogHelper.Find<TextBox>(form, "textBox_RadioName").Text = "Base 1";
@@ -29,6 +32,8 @@ namespace WelnoTix.Tests
             Assert.Equal(3, settings.EncryptionType);
             Assert.Equal(1, settings.DisableAllLeds);
             Assert.Equal(3500, settings.TakaroundGrpCallHangTime);
+            Assert.Equal(2, settings.GpsOutputMode);
+            Assert.Equal(5, settings.GpsAutoReportTime);
         }
 
         [Fact]
@@ -81,6 +86,21 @@ namespace WelnoTix.Tests
         }
 
         [Fact]
+        public void CloseBoxWhileTheRadioIdIsEmptySavesTheLastAcceptedOne()
+        {
+            DataApplicationInfo data = new DataApplicationInfo();
+            data.GeneralSetInfo.RadioID = 4321;
+            using (FormGeneralSet form = new FormGeneralSet(data))
+            {
+                DialogHelper.Find<TextBox>(form, "textBox_RadioName").Text = "Base 2";
+                DialogHelper.Find<TextBox>(form, "textBox_RadioID").Text = "";
+                DialogHelper.CloseBox(form);
+            }
+            Assert.Equal("Base 2", data.GeneralSetInfo.RadioAlias);
+            Assert.Equal(4321, data.GeneralSetInfo.RadioID);
+        }
+
+        [Fact]
         public void RadioNameOver16BytesIsRefused()
         {
             using (FormGeneralSet form = new FormGeneralSet(new DataApplicationInfo()))
@@ -119,20 +139,23 @@ namespace WelnoTix.Tests
         }
 
         [Fact]
-        public void M34ShowsAndKeepsTheStoredStartupVoice()
+        public void M34ShowsTheStoredMuteAndSavesItAsMute()
         {
             DataApplicationInfo data = new DataApplicationInfo();
-            data.GeneralSetInfo.PowerOnAnnouncementSelect = 1;
+            data.GeneralSetInfo.PowerOnAnnouncementSelect = 2;
             string model = Form1.MODEL;
             Form1.MODEL = "M34";
             try
             {
-                using (FormGeneralSet form = new FormGeneralSet(data))
+                foreach (string button in new[] { "button_Cancel", "button_OK" })
                 {
-                    Assert.Equal("Mute", DialogHelper.Find<ComboBox>(form, "comboBox_StartupVoiceSelect").Text);
-                    DialogHelper.Click(form, "button_OK");
+                    using (FormGeneralSet form = new FormGeneralSet(data))
+                    {
+                        Assert.Equal("Mute", DialogHelper.Find<ComboBox>(form, "comboBox_StartupVoiceSelect").Text);
+                        DialogHelper.Click(form, button);
+                    }
+                    Assert.Equal(2, data.GeneralSetInfo.PowerOnAnnouncementSelect);
                 }
-                Assert.Equal(1, data.GeneralSetInfo.PowerOnAnnouncementSelect);
             }
             finally
             {

@@ -1,6 +1,4 @@
-using System;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using WelnoTix.CustomControls;
 using Xunit;
@@ -36,11 +34,8 @@ namespace WelnoTix.Tests
             DataApplicationInfo data = new DataApplicationInfo();
             using (FormMenuItem form = new FormMenuItem(data.GeneralSetInfo))
             {
-                form.Show();
                 DialogHelper.Find<CheckBox>(form, "checkBox_Vox").Checked = false;
-                // What Mono's X11 driver sends when the window manager's close box is pressed.
-                object[] args = { Message.Create(form.Handle, 274, (IntPtr)61536, IntPtr.Zero) };
-                typeof(Form).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, args);
+                DialogHelper.CloseBox(form);
             }
             Assert.Equal(0, data.GeneralSetInfo.MenuItem_Vox);
         }
