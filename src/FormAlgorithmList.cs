@@ -37,7 +37,7 @@ namespace WelnoTix
             InitializeComponent();
             // Loads all four lists into this form's own buffers. dataApp's lists are written back
             // only by button_OK_Click or by the title-bar close in WndProc.
-            FormInit();
+            FormInit(dataApp);
             SetControlsLocation();
             RefreshButtonState();
 
@@ -53,35 +53,35 @@ namespace WelnoTix
         /// <summary>
         /// 窗体初始化
         /// </summary>
-        private void FormInit()
+        private void FormInit(DataApplicationInfo data)
         {
             //arc
             for (int i = 0; i < bufArc.Length; i++)
             {
                 bufArc[i] = new ARCAlgorithm();
-                // The loop indexes dataApp's list from 0 to 15, so each list in dataApp must hold
-                // at least 16 entries.
-                GeneralFunction.TypePropertyCopy(dataApp.ARCAlgorithmList[i], bufArc[i]);
+                // The loop indexes data's list from 0 to 15, so each list in data must hold at
+                // least 16 entries.
+                GeneralFunction.TypePropertyCopy(data.ARCAlgorithmList[i], bufArc[i]);
             }
 
             //des
             for (int i = 0; i < bufDes.Length; i++)
             {
                 bufDes[i] = new DESAlgorithm();
-                GeneralFunction.TypePropertyCopy(dataApp.DESAlgorithmList[i], bufDes[i]);
+                GeneralFunction.TypePropertyCopy(data.DESAlgorithmList[i], bufDes[i]);
             }
 
             //AES128
             for (int i = 0; i < bufAes128.Length; i++)
             {
                 bufAes128[i] = new AES128Algorithm();
-                GeneralFunction.TypePropertyCopy(dataApp.AES128AlgorithmList[i], bufAes128[i]);
+                GeneralFunction.TypePropertyCopy(data.AES128AlgorithmList[i], bufAes128[i]);
             }
             //AES256
             for (int i = 0; i < bufAes256.Length; i++)
             {
                 bufAes256[i] = new AES256Algorithm();
-                GeneralFunction.TypePropertyCopy(dataApp.AES256AlgorithmList[i], bufAes256[i]);
+                GeneralFunction.TypePropertyCopy(data.AES256AlgorithmList[i], bufAes256[i]);
             }
 
             // The grids are refilled only after all four buffers are loaded, because each Show
@@ -103,11 +103,11 @@ namespace WelnoTix
             int row = 0;
             for (int i = 0; i < bufArc.Length; i++)
             {
-                // Only slots with a nonzero Length get a row, and the Add and Del buttons work
-                // only at the end of the list. Together these keep the filled slots as a prefix,
-                // so grid row N is buffer slot N, which the CellEndEdit handlers rely on. For
-                // example, if slots 0 to 2 are filled, rows 0 to 2 show the numbers 1, 2 and 3.
-                if (bufArc[i].Length != 0)
+                // Every slot up to the last filled one gets a row, an emptied slot included, and
+                // the Add and Del buttons work only at the end of the list. So grid row N is
+                // buffer slot N, which the CellEndEdit handlers rely on. For example, if slots 0
+                // to 2 are filled, rows 0 to 2 show the numbers 1, 2 and 3.
+                if (i <= Array.FindLastIndex(bufArc, key => key.Length != 0))
                 {
                     this.dataGridView_ARC4.Rows.Add(1);
                     dataGridView_ARC4.Rows[row].Cells[0].Value = (i + 1);
@@ -131,7 +131,7 @@ namespace WelnoTix
             int row = 0;
             for (int i = 0; i < bufDes.Length; i++)
             {
-                if (bufDes[i].Length != 0)
+                if (i <= Array.FindLastIndex(bufDes, key => key.Length != 0))
                 {
                     this.dataGridView_DES.Rows.Add(1);
                     dataGridView_DES.Rows[row].Cells[0].Value = (i + 1);
@@ -153,7 +153,7 @@ namespace WelnoTix
             int row = 0;
             for (int i = 0; i < bufAes128.Length; i++)
             {
-                if (bufAes128[i].Length != 0)
+                if (i <= Array.FindLastIndex(bufAes128, key => key.Length != 0))
                 {
                     this.dataGridView_AES128.Rows.Add(1);
                     dataGridView_AES128.Rows[row].Cells[0].Value = (i + 1);
@@ -176,7 +176,7 @@ namespace WelnoTix
             int row = 0;
             for (int i = 0; i < bufAes256.Length; i++)
             {
-                if (bufAes256[i].Length != 0)
+                if (i <= Array.FindLastIndex(bufAes256, key => key.Length != 0))
                 {
                     this.dataGridView_AES256.Rows.Add(1);
                     dataGridView_AES256.Rows[row].Cells[0].Value = (i + 1);
@@ -298,7 +298,7 @@ namespace WelnoTix
             {
                 case 1:
                     // A null value is how an emptied cell arrives here. The slot becomes empty
-                    // (Length 0), but the row stays in the grid until the grid is next rebuilt.
+                    // (Length 0), and the row stays in the grid, also when it is next rebuilt.
                     if (dataGridView_ARC4.Rows[RowIndex].Cells[1].Value == null)
                     {
                         bufArc[RowIndex].Id = "";
@@ -419,9 +419,11 @@ namespace WelnoTix
                             MessageBoxButtons.OKCancel, MessageBoxIcon.Exclamation) == DialogResult.OK)
             {
                 //清除自定义数据
-                RestoreAlgoData(dataApp);
+                // The defaults go into a fresh set of lists, so dataApp keeps its keys until OK.
+                DataApplicationInfo defaults = new DataApplicationInfo();
+                RestoreAlgoData(defaults);
                 //界面数据显示
-                FormInit();
+                FormInit(defaults);
                 RefreshButtonState();
             }
         }
@@ -429,7 +431,9 @@ namespace WelnoTix
         protected override void WndProc(ref Message message)//关闭窗口信息的捕获
         {
             //WM_SYSCOMMAND / SC_CLOSE
-            if (message.Msg == 0x0112 && (int)message.WParam == 0xF060)
+            // The low four bits of WParam are the system's own, as in 0xF063 from a double-click on
+            // the window icon.
+            if (message.Msg == 0x0112 && ((int)message.WParam & 0xFFF0) == 0xF060)
             {
                 Array.Copy(bufArc, dataApp.ARCAlgorithmList, dataApp.ARCAlgorithmList.Length);
                 Array.Copy(bufDes, dataApp.DESAlgorithmList, dataApp.DESAlgorithmList.Length);
@@ -719,8 +723,8 @@ namespace WelnoTix
         {
 			if (dataGridView_ARC4.RowCount < bufArc.Length)
             {
-                // With the filled slots kept as a prefix, the current row count is the first free
-                // buffer slot.
+                // The rows end at the last filled slot, so the current row count is the first free
+                // buffer slot after it.
                 int row = dataGridView_ARC4.RowCount;
 
                 // Id and Length are set together so the new slot counts as filled. A Length of 10
@@ -747,8 +751,7 @@ namespace WelnoTix
         {
             if (dataGridView_ARC4.RowCount > 0)
             {
-                // Only the last row can be removed, which keeps the filled slots contiguous from
-                // slot 0.
+                // Only the last row can be removed, which keeps grid row N at buffer slot N.
                 int row = dataGridView_ARC4.RowCount - 1;
 
                 // A Length of 0 marks the slot as empty, so ShowARCData skips it next time.

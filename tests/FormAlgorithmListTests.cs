@@ -59,17 +59,54 @@ namespace WelnoTix.Tests
         }
 
         [Fact]
-        public void CancelDropsAnEditedKey()
+        public void CancelDropsAnEditedKeyAndARestore()
+        {
+            DataApplicationInfo data = new DataApplicationInfo();
+            data.ARCAlgorithmList[1].Id = "AB";
+            data.ARCAlgorithmList[1].Length = 2;
+            using (FormAlgorithmList form = new FormAlgorithmList(data))
+            {
+                form.Show();
+                EditKey(form, "dataGridView_AES128", 0, "12345678");
+                ConfirmNextBox();
+                DialogHelper.Click(form, "btn_RestoreAlgo");
+                DialogHelper.Click(form, "button_Cancel");
+            }
+            Assert.Equal(new string('F', 32), data.AES128AlgorithmList[0].Id);
+            Assert.Equal(32, data.AES128AlgorithmList[0].Length);
+            Assert.Equal("AB", data.ARCAlgorithmList[1].Id);
+        }
+
+        [Fact]
+        public void IconDoubleClickSavesLikeTheCloseBox()
         {
             DataApplicationInfo data = new DataApplicationInfo();
             using (FormAlgorithmList form = new FormAlgorithmList(data))
             {
                 form.Show();
-                EditKey(form, "dataGridView_AES128", 0, "12345678");
-                DialogHelper.Click(form, "button_Cancel");
+                EditKey(form, "dataGridView_ARC4", 0, "ab");
+                DialogHelper.CloseBox(form, 0xF063);
             }
-            Assert.Equal(new string('F', 32), data.AES128AlgorithmList[0].Id);
-            Assert.Equal(32, data.AES128AlgorithmList[0].Length);
+            Assert.Equal("AB", data.ARCAlgorithmList[0].Id);
+        }
+
+        [Fact]
+        public void AnEmptiedKeyKeepsItsRowWhenTheListIsOpenedAgain()
+        {
+            DataApplicationInfo data = new DataApplicationInfo();
+            using (FormAlgorithmList form = new FormAlgorithmList(data))
+            {
+                form.Show();
+                EditKey(form, "dataGridView_ARC4", 1, "");
+                DialogHelper.Click(form, "button_OK");
+            }
+            Assert.Equal(0, data.ARCAlgorithmList[1].Length);
+            using (FormAlgorithmList form = new FormAlgorithmList(data))
+            {
+                DataGridView grid = DialogHelper.Find<DataGridView>(form, "dataGridView_ARC4");
+                Assert.Equal(16, grid.RowCount);
+                Assert.Equal(3, grid.Rows[2].Cells[0].Value);
+            }
         }
 
         [Theory]
