@@ -39,7 +39,9 @@ namespace WelnoTix
         {
             // The file is text split on CRLF. Only lines containing "W:" are parsed, as
             // space-separated hex bytes, and a token that is not hex makes Convert.ToByte throw.
-            // ProgramFileDataLen ends as the index of the last such line, not a count of lines.
+            // They are kept from index 0 on, skipping other lines, and ProgramFileDataLen ends as
+            // the index of the last one, not a count of lines.
+            int parsed = 0;
             string file_str = Encoding.Default.GetString(file);
             string[] str = file_str.Split(new string[] { "\r\n" }, StringSplitOptions.RemoveEmptyEntries);
 
@@ -51,12 +53,12 @@ namespace WelnoTix
                 {
                     str[i] = str[i].Replace("W:", "");
                     tmp = str[i].Split(new char[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
-                    ProgramFileData[i] = new byte[tmp.Length];
+                    ProgramFileData[parsed] = new byte[tmp.Length];
                     for (int j = 0; j < tmp.Length; j++)
                     {
-                        ProgramFileData[i][j] = Convert.ToByte(tmp[j], 16);
+                        ProgramFileData[parsed][j] = Convert.ToByte(tmp[j], 16);
                     }
-                    ProgramFileDataLen = i;
+                    ProgramFileDataLen = parsed++;
                 }
             }
 
@@ -64,13 +66,13 @@ namespace WelnoTix
             {
                 // This rounds up to whole chunks. Example: a length of 1000 with block 768 counts
                 // as 2.
-                if (ProgramFileData[ProgramFileDataLen].Length % block > 0)
+                if (ProgramFileData[i].Length % block > 0)
                 {
-                    progress_cnt += ProgramFileData[ProgramFileDataLen].Length / block + 1;
+                    progress_cnt += ProgramFileData[i].Length / block + 1;
                 }
                 else
                 {
-                    progress_cnt += ProgramFileData[ProgramFileDataLen].Length / block;
+                    progress_cnt += ProgramFileData[i].Length / block;
                 }
             }
             // Example: progress_cnt 80 gives progress_per = 100 / 100 = 1.0, so each state change

@@ -51,6 +51,11 @@ namespace WelnoTix
             {
                 res = PROGRAM_RESULT.FAILURE;
             }
+            // GD_DNLoad closes the handle itself only on success.
+            if (res != PROGRAM_RESULT.SUCCESS)
+            {
+                Protocol.GDDFU_DeviceClose(hDle);
+            }
 
             return res;
         }
@@ -340,12 +345,11 @@ namespace WelnoTix
                             {
                                 iTemp = 0;
                                 retrytimes = 0x00;
-                                // buf and _ptr_2 hold only 1024 bytes. A larger size skips the
-                                // data transfer and goes straight to STATE10.
+                                // buf and _ptr_2 hold only 1024 bytes, so a larger size fails the
+                                // update before any data is sent.
                                 if (data_len > 1024)
                                 {
-                                    protocol_State = PROTOCOL_STATE.STATE10;
-                                    break;
+                                    return PROGRAM_RESULT.FAILURE;
                                 }
                                 if (file_send_start < fileLen)
                                 {
@@ -429,8 +433,14 @@ namespace WelnoTix
                                 if (Protocol.GDDFU_Upload(hDle, _ptr) > 0)
                                 {
                                     Marshal.Copy(_ptr_2, buf, 0, (int)GD_DFU_REQUEST_DATA.Length);
+                                    // As in the other replies, the third byte must be 0x41, or
+                                    // the device has not taken the image.
+                                    if (buf[2] != 0x41)
+                                    {
+                                        return PROGRAM_RESULT.FAILURE;
+                                    }
                                     // On success the handle is closed here. DFUUpgradeFirmware
-                                    // does not close it.
+                                    // closes it on the other paths.
                                     Protocol.GDDFU_DeviceClose(hDle);
                                     return PROGRAM_RESULT.SUCCESS;
                                 }

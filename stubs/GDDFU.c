@@ -3,7 +3,10 @@
  * cannot be had here. It exports the driver's entry points and answers each request the way
  * ClassFWUpdate and ClassDSPUpdate expect. What it receives is kept in the file named by
  * GDDFU_RECORD (truncated at DeviceOpen; firmware bytes raw, each DSP data line as one text line
- * of hex bytes). GDDFU_NO_DEVICE=1 makes DeviceOpen report no device attached.
+ * of hex bytes). GDDFU_NO_DEVICE=1 makes DeviceOpen report no device attached. Like the radio, it
+ * opens once until it is closed. GDDFU_REFUSE=<hex> makes it refuse that firmware command, as a
+ * radio that rejects an image refuses the closing 0D, and GDDFU_PACKET_SIZE=<n> makes it ask for
+ * firmware packets of n bytes instead of the size the program announced.
  * Build: gcc -shared -fPIC -O2 -Wall -o libGDDFU.so GDDFU.c
  */
 #include <stdint.h>
@@ -60,7 +63,7 @@ void *GDDFU_DeviceOpen(const char *devicePath)
 {
     const char *none = getenv("GDDFU_NO_DEVICE");
     FILE *f;
-    if (none && strcmp(none, "1") == 0)
+    if ((none && strcmp(none, "1") == 0) || device_open)
         return NULL;
     if ((f = record("wb")) != NULL)
         fclose(f);
@@ -110,12 +113,19 @@ int GDDFU_Download(void *handle, REQUEST_DATA *req)
         dsp_download(data, req->Length);
     } else if (req->Value == 0) {
         /* Firmware command frame 0x01, cmd: ack with 0x41, or the packet size for 0x0F. */
+        const char *refuse = getenv("GDDFU_REFUSE");
+        const char *size = getenv("GDDFU_PACKET_SIZE");
         memset(reply, 0, sizeof reply);
         reply[0] = 0x01;
         reply[1] = data[1];
-        reply[2] = 0x41;
-        if (data[1] == 0x10)
+        reply[2] = (refuse && strtol(refuse, NULL, 16) == data[1]) ? 0x4E : 0x41;
+        if (data[1] == 0x10) {
             memcpy(fw_size, data + 2, 2);
+            if (size) {
+                fw_size[0] = atoi(size) & 0xFF;
+                fw_size[1] = atoi(size) >> 8;
+            }
+        }
         if (data[1] == 0x0F)
             memcpy(reply + 2, fw_size, 2);
     } else if ((req->Value & 0xFF) >= 0xE0) {
