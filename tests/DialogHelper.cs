@@ -27,16 +27,15 @@ namespace WelnoTix.Tests
         }
 
         /// <summary>
-        /// Sends what Mono's X11 driver sends when the window manager's close box is pressed;
-        /// Windows sends 0xF063 for a double-click on the window icon.
+        /// Sends what Mono's X11 driver sends when the window manager's close box is pressed.
         /// </summary>
-        public static void CloseBox(Form form, int command = 0xF060)
+        public static void CloseBox(Form form)
         {
             if (!form.Visible)
             {
                 form.Show();
             }
-            object[] args = { Message.Create(form.Handle, 0x112, (IntPtr)command, IntPtr.Zero) };
+            object[] args = { Message.Create(form.Handle, 0x112, (IntPtr)0xF060, IntPtr.Zero) };
             typeof(Form).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, args);
         }
     }

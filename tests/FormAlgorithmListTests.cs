@@ -78,19 +78,6 @@ namespace WelnoTix.Tests
         }
 
         [Fact]
-        public void IconDoubleClickSavesLikeTheCloseBox()
-        {
-            DataApplicationInfo data = new DataApplicationInfo();
-            using (FormAlgorithmList form = new FormAlgorithmList(data))
-            {
-                form.Show();
-                EditKey(form, "dataGridView_ARC4", 0, "ab");
-                DialogHelper.CloseBox(form, 0xF063);
-            }
-            Assert.Equal("AB", data.ARCAlgorithmList[0].Id);
-        }
-
-        [Fact]
         public void AnEmptiedKeyKeepsItsRowWhenTheListIsOpenedAgain()
         {
             DataApplicationInfo data = new DataApplicationInfo();

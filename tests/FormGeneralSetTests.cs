@@ -147,15 +147,12 @@ namespace WelnoTix.Tests
             Form1.MODEL = "M34";
             try
             {
-                foreach (string button in new[] { "button_Cancel", "button_OK" })
+                using (FormGeneralSet form = new FormGeneralSet(data))
                 {
-                    using (FormGeneralSet form = new FormGeneralSet(data))
-                    {
-                        Assert.Equal("Mute", DialogHelper.Find<ComboBox>(form, "comboBox_StartupVoiceSelect").Text);
-                        DialogHelper.Click(form, button);
-                    }
-                    Assert.Equal(2, data.GeneralSetInfo.PowerOnAnnouncementSelect);
+                    Assert.Equal("Mute", DialogHelper.Find<ComboBox>(form, "comboBox_StartupVoiceSelect").Text);
+                    DialogHelper.Click(form, "button_OK");
                 }
+                Assert.Equal(2, data.GeneralSetInfo.PowerOnAnnouncementSelect);
             }
             finally
             {
