@@ -101,13 +101,14 @@ namespace WelnoTix
             // rows would be appended twice.
             dataGridView_ARC4.Rows.Clear();
             int row = 0;
+            int lastFilled = Array.FindLastIndex(bufArc, key => key.Length != 0);
             for (int i = 0; i < bufArc.Length; i++)
             {
                 // Every slot up to the last filled one gets a row, an emptied slot included, and
                 // the Add and Del buttons work only at the end of the list. So grid row N is
                 // buffer slot N, which the CellEndEdit handlers rely on. For example, if slots 0
                 // to 2 are filled, rows 0 to 2 show the numbers 1, 2 and 3.
-                if (i <= Array.FindLastIndex(bufArc, key => key.Length != 0))
+                if (i <= lastFilled)
                 {
                     this.dataGridView_ARC4.Rows.Add(1);
                     dataGridView_ARC4.Rows[row].Cells[0].Value = (i + 1);
@@ -129,9 +130,10 @@ namespace WelnoTix
         {
             dataGridView_DES.Rows.Clear();
             int row = 0;
+            int lastFilled = Array.FindLastIndex(bufDes, key => key.Length != 0);
             for (int i = 0; i < bufDes.Length; i++)
             {
-                if (i <= Array.FindLastIndex(bufDes, key => key.Length != 0))
+                if (i <= lastFilled)
                 {
                     this.dataGridView_DES.Rows.Add(1);
                     dataGridView_DES.Rows[row].Cells[0].Value = (i + 1);
@@ -151,9 +153,10 @@ namespace WelnoTix
         {
             dataGridView_AES128.Rows.Clear();
             int row = 0;
+            int lastFilled = Array.FindLastIndex(bufAes128, key => key.Length != 0);
             for (int i = 0; i < bufAes128.Length; i++)
             {
-                if (i <= Array.FindLastIndex(bufAes128, key => key.Length != 0))
+                if (i <= lastFilled)
                 {
                     this.dataGridView_AES128.Rows.Add(1);
                     dataGridView_AES128.Rows[row].Cells[0].Value = (i + 1);
@@ -174,9 +177,10 @@ namespace WelnoTix
         {
             dataGridView_AES256.Rows.Clear();
             int row = 0;
+            int lastFilled = Array.FindLastIndex(bufAes256, key => key.Length != 0);
             for (int i = 0; i < bufAes256.Length; i++)
             {
-                if (i <= Array.FindLastIndex(bufAes256, key => key.Length != 0))
+                if (i <= lastFilled)
                 {
                     this.dataGridView_AES256.Rows.Add(1);
                     dataGridView_AES256.Rows[row].Cells[0].Value = (i + 1);
