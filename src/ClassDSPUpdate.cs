@@ -93,8 +93,8 @@ namespace WelnoTix
             Byte[] rcv_buf = new Byte[1024];
             // The native calls take a pointer, so the struct is marshalled into _ptr before every
             // call. Changes to GD_DFU_REQUEST_DATA have no effect until StructureToPtr runs again.
-            int iaizageress = Marshal.SizeOf(GD_DFU_REQUEST_DATA);//声明一个GD_DFU_REQUEST_DATA的大小
-            IntPtr _ptr = Marshal.AllocHGlobal(iaizageress);//非托管内存区域
+            int requestSize = Marshal.SizeOf(GD_DFU_REQUEST_DATA);//声明一个GD_DFU_REQUEST_DATA的大小
+            IntPtr _ptr = Marshal.AllocHGlobal(requestSize);//非托管内存区域
             // Sized like buf, 1024 bytes. Every request must fit, and a 768-byte chunk plus one
             // pad byte does.
             IntPtr _ptr_2 = Marshal.AllocHGlobal(buf.Length);//申请内存，

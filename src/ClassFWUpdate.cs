@@ -74,7 +74,7 @@ namespace WelnoTix
         /// This packet size is sent to the device in STATE5. The device's reply in STATE8 sets the
         /// size that is actually used.
         /// </summary>
-        private int tmp_len = 1024;//数据包大小
+        private int packet_len = 1024;//数据包大小
 
         public bool flgUpdateing = false;
         //构造
@@ -84,7 +84,7 @@ namespace WelnoTix
             file_send_start = 0x10;
             fileLen = p_file_buf.Length;//获取数组长度
             // Example: a 65536-byte file gives 64 blocks and progress_per = 100 / 84, about 1.19.
-            progress_cnt = fileLen / tmp_len;
+            progress_cnt = fileLen / packet_len;
             progress_per = 100.0 / (progress_cnt + 20);//对应块进度
         }
 
@@ -110,8 +110,8 @@ namespace WelnoTix
                 buf[i] = 0xff;
             }
 
-            int iaizageress = Marshal.SizeOf(GD_DFU_REQUEST_DATA);
-            IntPtr _ptr = Marshal.AllocHGlobal(iaizageress);    //非托管内存区域
+            int requestSize = Marshal.SizeOf(GD_DFU_REQUEST_DATA);
+            IntPtr _ptr = Marshal.AllocHGlobal(requestSize);    //非托管内存区域
             IntPtr _ptr_2 = Marshal.AllocHGlobal(buf.Length);   //分配数据存放区域
 
             // Value stays 0 for command frames. Only data packets in STATE9 carry a packet number
@@ -253,8 +253,8 @@ namespace WelnoTix
                                 buf[iTemp++] = 0x01;
                                 buf[iTemp++] = 0x10;
                                 // The size is sent low byte first: 1024 goes as 0x00, 0x04.
-                                buf[iTemp++] = (byte)tmp_len;
-                                buf[iTemp++] = (byte)(tmp_len >> 8);
+                                buf[iTemp++] = (byte)packet_len;
+                                buf[iTemp++] = (byte)(packet_len >> 8);
                                 GD_DFU_REQUEST_DATA.Length = (ushort)(iTemp);
                                 GD_DFU_REQUEST_DATA.Value = 0x00;
                                 Marshal.Copy(buf, 0, _ptr_2, iTemp);
