@@ -221,7 +221,7 @@ namespace WelnoTix
 
         private ComboBox cmbGPSAutoReportTime;
 
-        private GeneralSetInfoData GennelSetData = null;
+        private GeneralSetInfoData GeneralSetData = null;
 
         private DataApplicationInfo dataApp = null;
 
@@ -242,7 +242,7 @@ namespace WelnoTix
             dataApp = data;
             // GeneralSetInfoData is a class (the field starts at null), so this is the caller's
             // object, not a copy. Every write in this form changes dataApp's settings directly.
-            GennelSetData = data.GeneralSetInfo;
+            GeneralSetData = data.GeneralSetInfo;
             InitializeComponent();
             // M66i reuses the lone-worker fields as a periodic reminder. Only the captions change;
             // the stored fields stay the same.
@@ -329,66 +329,66 @@ namespace WelnoTix
 			{
 				this.comboBox_MainCH.Text = this.mainCHItems.First<KeyValuePair<int, string>>().Value;
 			}
-			this.textBox_RadioName.Text = this.GennelSetData.RadioAlias;
-			this.textBox_RadioID.Text = this.GennelSetData.RadioID.ToString();
+			this.textBox_RadioName.Text = this.GeneralSetData.RadioAlias;
+			this.textBox_RadioID.Text = this.GeneralSetData.RadioID.ToString();
 			// The last accepted ID, which textBox_RadioID_Leave restores when the typed one is
 			// invalid.
-			this.bufRadioID = (int)this.GennelSetData.RadioID;
-			this.textBox_PCProgramPwd.Text = this.GennelSetData.ProgramPwd;
-			this.comboBox_TalkPermitTone.SelectedIndex = (int)this.GennelSetData.CallTone;
-			this.comboBox_TalkEndTone.SelectedIndex = (int)this.GennelSetData.CallEndTone;
-			this.comboBox_MonitorType.SelectedIndex = (int)this.GennelSetData.MonitorType;
-			this.comboBox_VoxSensitivity.SelectedIndex = (int)this.GennelSetData.VoxSensitivity;
-			this.comboBox_VoiceAnnouncement.SelectedIndex = (int)this.GennelSetData.VoiceAnnouncement;
-			this.comboBox_VoiceAnnouncementType.SelectedIndex = (int)this.GennelSetData.VoiceAnnouncementType;
-			this.comboBox_EncryptionType.SelectedIndex = (int)this.GennelSetData.EncryptionType;
-			this.comboBox_CallBackCallReset.SelectedIndex = (int)this.GennelSetData.CallBackCallReset;
-			this.comboBox_ChannelMode.SelectedIndex = (int)this.GennelSetData.ChannelMode;
-			this.numericUpDown_CallAlertToneDuration.Value = (decimal)this.GennelSetData.CallAlertToneDuration;
-			this.numericUpDown_ScanDigitalHangTime.Value = (decimal)this.GennelSetData.ScanDigitalHangTime;
-			this.numericUpDown_ScanAnalogHangTime.Value = (decimal)this.GennelSetData.ScanAnalogHangTime;
-			this.numericUpDown_LoneWorkerResponseTime.Value = (decimal)this.GennelSetData.LoneWorkerResponseTime;
-			this.numericUpDown_LoneWorkerReminderTime.Value = (decimal)this.GennelSetData.LoneWorkerReminderTime;
-			this.numericUpDown_TxPreambleDuration.Value = (decimal)this.GennelSetData.TxPreambleDuration;
-			this.numericUpDown_RxLowBatteryInterval.Value = (decimal)this.GennelSetData.RxLowBatteryInterval;
-			this.numericUpDown_GrpCallHangTime.Value = (decimal)this.GennelSetData.TakaroundGrpCallHangTime;
-			this.numericUpDown_PrivateCallHangTime.Value = (decimal)this.GennelSetData.TakaroundPriCallHangTime;
-			this.numericUpDown_MixedHangTime.Value = (decimal)this.GennelSetData.TakaroundMixCallHangTime;
-			this.checkBox_SavePreamble.Checked = GeneralFunction.ByteToBool(this.GennelSetData.SavePreamble);
-			this.checkBox_SaveModeReceive.Checked = GeneralFunction.ByteToBool(this.GennelSetData.SaveModeReceive);
-			this.checkBox_DisableAllTone.Checked = GeneralFunction.ByteToBool(this.GennelSetData.DisableAllTone);
-			this.checkBox_CHFreeIndTone.Checked = GeneralFunction.ByteToBool(this.GennelSetData.ChFreeIndTone);
-			this.checkBox_DisableAllLEDS.Checked = GeneralFunction.ByteToBool(this.GennelSetData.DisableAllLeds);
-			this.checkBox_CHVoiceAnnouncement.Checked = GeneralFunction.ByteToBool(this.GennelSetData.ChVoiceAnnouncement);
-			this.checkBox_StartupTone.Checked = GeneralFunction.ByteToBool(this.GennelSetData.StartupTone);
-			this.checkBox_BanTxTone.Checked = GeneralFunction.ByteToBool(this.GennelSetData.ForbiddenTone);
-			this.checkBox_MsgTone.Checked = GeneralFunction.ByteToBool(this.GennelSetData.MessageTone);
-			this.checkBox_TalkEndTone.Checked = GeneralFunction.ByteToBool(this.GennelSetData.CallEndToneEn);
-			this.checkBox_PwdAndLockEn.Checked = GeneralFunction.ByteToBool(this.GennelSetData.MenuItem_PowerUpPWDEn);
-			this.textBox_PowerOnPassword.Text = this.GennelSetData.MenuItem_PowerOnPWD;
-			this.comboBox_LanguageSelect.SelectedIndex = (int)this.GennelSetData.MenuItem_LanguageSelect;
-			this.comboBox_MICGain.SelectedIndex = (int)this.GennelSetData.MicGain;
-			this.comboBox_Profiles.SelectedIndex = (int)this.GennelSetData.ContextualModel;
-			this.textBox_RecordExportPwd.Text = this.GennelSetData.RecordExportPWD;
-			this.checkBox_RemoteKilled.Checked = GeneralFunction.ByteToBool(this.GennelSetData.RadioDisabled);
-			this.checkBox_KeypadDisable.Checked = GeneralFunction.ByteToBool(this.GennelSetData.MenuItem_KeypadDisable);
-			this.checkBox_Companding.Checked = GeneralFunction.ByteToBool(this.GennelSetData.Companding);
-			this.checkBox_RecordSwitch.Checked = GeneralFunction.ByteToBool(this.GennelSetData.RecordEn);
-			this.checkBox_NoiseReduction.Checked = GeneralFunction.ByteToBool(this.GennelSetData.DenoiseEn);
-			this.checkBox_FunctionVoice.Checked = GeneralFunction.ByteToBool(this.GennelSetData.FunctionVoiceAnnouncement);
-			this.checkBox_PowerOn.Checked = GeneralFunction.ByteToBool(this.GennelSetData.PowerOn);
-			this.checkBox_Alarm.Checked = GeneralFunction.ByteToBool(this.GennelSetData.Alarm);
-			this.checkBox_Receive.Checked = GeneralFunction.ByteToBool(this.GennelSetData.Receive);
-			this.checkBox_ReceiveMessage.Checked = GeneralFunction.ByteToBool(this.GennelSetData.ReceiveMessage);
-			this.checkBox_GPSSwitch.Checked = GeneralFunction.ByteToBool(this.GennelSetData.GPSSwitch);
-			this.checkBox_GPSTransfer.Checked = GeneralFunction.ByteToBool(this.GennelSetData.GPSTransfer);
-			this.checkBox_FallAlarm.Checked = GeneralFunction.ByteToBool(this.GennelSetData.FallAlarm);
-			this.cBox_GpsOutputMode.SelectedIndex = (int)this.GennelSetData.GpsOutputMode;
-			this.cmbGPSAutoReportTime.SelectedIndex = (int)this.GennelSetData.GpsAutoReportTime;
+			this.bufRadioID = (int)this.GeneralSetData.RadioID;
+			this.textBox_PCProgramPwd.Text = this.GeneralSetData.ProgramPwd;
+			this.comboBox_TalkPermitTone.SelectedIndex = (int)this.GeneralSetData.CallTone;
+			this.comboBox_TalkEndTone.SelectedIndex = (int)this.GeneralSetData.CallEndTone;
+			this.comboBox_MonitorType.SelectedIndex = (int)this.GeneralSetData.MonitorType;
+			this.comboBox_VoxSensitivity.SelectedIndex = (int)this.GeneralSetData.VoxSensitivity;
+			this.comboBox_VoiceAnnouncement.SelectedIndex = (int)this.GeneralSetData.VoiceAnnouncement;
+			this.comboBox_VoiceAnnouncementType.SelectedIndex = (int)this.GeneralSetData.VoiceAnnouncementType;
+			this.comboBox_EncryptionType.SelectedIndex = (int)this.GeneralSetData.EncryptionType;
+			this.comboBox_CallBackCallReset.SelectedIndex = (int)this.GeneralSetData.CallBackCallReset;
+			this.comboBox_ChannelMode.SelectedIndex = (int)this.GeneralSetData.ChannelMode;
+			this.numericUpDown_CallAlertToneDuration.Value = (decimal)this.GeneralSetData.CallAlertToneDuration;
+			this.numericUpDown_ScanDigitalHangTime.Value = (decimal)this.GeneralSetData.ScanDigitalHangTime;
+			this.numericUpDown_ScanAnalogHangTime.Value = (decimal)this.GeneralSetData.ScanAnalogHangTime;
+			this.numericUpDown_LoneWorkerResponseTime.Value = (decimal)this.GeneralSetData.LoneWorkerResponseTime;
+			this.numericUpDown_LoneWorkerReminderTime.Value = (decimal)this.GeneralSetData.LoneWorkerReminderTime;
+			this.numericUpDown_TxPreambleDuration.Value = (decimal)this.GeneralSetData.TxPreambleDuration;
+			this.numericUpDown_RxLowBatteryInterval.Value = (decimal)this.GeneralSetData.RxLowBatteryInterval;
+			this.numericUpDown_GrpCallHangTime.Value = (decimal)this.GeneralSetData.TakaroundGrpCallHangTime;
+			this.numericUpDown_PrivateCallHangTime.Value = (decimal)this.GeneralSetData.TakaroundPriCallHangTime;
+			this.numericUpDown_MixedHangTime.Value = (decimal)this.GeneralSetData.TakaroundMixCallHangTime;
+			this.checkBox_SavePreamble.Checked = GeneralFunction.ByteToBool(this.GeneralSetData.SavePreamble);
+			this.checkBox_SaveModeReceive.Checked = GeneralFunction.ByteToBool(this.GeneralSetData.SaveModeReceive);
+			this.checkBox_DisableAllTone.Checked = GeneralFunction.ByteToBool(this.GeneralSetData.DisableAllTone);
+			this.checkBox_CHFreeIndTone.Checked = GeneralFunction.ByteToBool(this.GeneralSetData.ChFreeIndTone);
+			this.checkBox_DisableAllLEDS.Checked = GeneralFunction.ByteToBool(this.GeneralSetData.DisableAllLeds);
+			this.checkBox_CHVoiceAnnouncement.Checked = GeneralFunction.ByteToBool(this.GeneralSetData.ChVoiceAnnouncement);
+			this.checkBox_StartupTone.Checked = GeneralFunction.ByteToBool(this.GeneralSetData.StartupTone);
+			this.checkBox_BanTxTone.Checked = GeneralFunction.ByteToBool(this.GeneralSetData.ForbiddenTone);
+			this.checkBox_MsgTone.Checked = GeneralFunction.ByteToBool(this.GeneralSetData.MessageTone);
+			this.checkBox_TalkEndTone.Checked = GeneralFunction.ByteToBool(this.GeneralSetData.CallEndToneEn);
+			this.checkBox_PwdAndLockEn.Checked = GeneralFunction.ByteToBool(this.GeneralSetData.MenuItem_PowerUpPWDEn);
+			this.textBox_PowerOnPassword.Text = this.GeneralSetData.MenuItem_PowerOnPWD;
+			this.comboBox_LanguageSelect.SelectedIndex = (int)this.GeneralSetData.MenuItem_LanguageSelect;
+			this.comboBox_MICGain.SelectedIndex = (int)this.GeneralSetData.MicGain;
+			this.comboBox_Profiles.SelectedIndex = (int)this.GeneralSetData.ContextualModel;
+			this.textBox_RecordExportPwd.Text = this.GeneralSetData.RecordExportPWD;
+			this.checkBox_RemoteKilled.Checked = GeneralFunction.ByteToBool(this.GeneralSetData.RadioDisabled);
+			this.checkBox_KeypadDisable.Checked = GeneralFunction.ByteToBool(this.GeneralSetData.MenuItem_KeypadDisable);
+			this.checkBox_Companding.Checked = GeneralFunction.ByteToBool(this.GeneralSetData.Companding);
+			this.checkBox_RecordSwitch.Checked = GeneralFunction.ByteToBool(this.GeneralSetData.RecordEn);
+			this.checkBox_NoiseReduction.Checked = GeneralFunction.ByteToBool(this.GeneralSetData.DenoiseEn);
+			this.checkBox_FunctionVoice.Checked = GeneralFunction.ByteToBool(this.GeneralSetData.FunctionVoiceAnnouncement);
+			this.checkBox_PowerOn.Checked = GeneralFunction.ByteToBool(this.GeneralSetData.PowerOn);
+			this.checkBox_Alarm.Checked = GeneralFunction.ByteToBool(this.GeneralSetData.Alarm);
+			this.checkBox_Receive.Checked = GeneralFunction.ByteToBool(this.GeneralSetData.Receive);
+			this.checkBox_ReceiveMessage.Checked = GeneralFunction.ByteToBool(this.GeneralSetData.ReceiveMessage);
+			this.checkBox_GPSSwitch.Checked = GeneralFunction.ByteToBool(this.GeneralSetData.GPSSwitch);
+			this.checkBox_GPSTransfer.Checked = GeneralFunction.ByteToBool(this.GeneralSetData.GPSTransfer);
+			this.checkBox_FallAlarm.Checked = GeneralFunction.ByteToBool(this.GeneralSetData.FallAlarm);
+			this.cBox_GpsOutputMode.SelectedIndex = (int)this.GeneralSetData.GpsOutputMode;
+			this.cmbGPSAutoReportTime.SelectedIndex = (int)this.GeneralSetData.GpsAutoReportTime;
 			// M34 and M34i list only the tone and mute, so a stored mute (2) is shown at index 1,
 			// and FormDataSave writes the mute text back as 2. The settings object is left as it
 			// is until the dialog saves.
-			int startupVoice = (int)this.GennelSetData.PowerOnAnnouncementSelect;
+			int startupVoice = (int)this.GeneralSetData.PowerOnAnnouncementSelect;
 			if ((Form1.MODEL == "M34" || Form1.MODEL == "M34i") && startupVoice == 2)
 	        {
 				startupVoice = 1;
@@ -427,9 +427,9 @@ namespace WelnoTix
 			this.RefreshStartCHNum();
 			// StartCHNum indexes the filtered list built by RefreshStartCHNum. When it is out of
 			// range, nothing is selected and FormDataSave writes 255.
-			if ((int)this.GennelSetData.StartCHNum < this.comboBox_StartCHNum.Items.Count)
+			if ((int)this.GeneralSetData.StartCHNum < this.comboBox_StartCHNum.Items.Count)
 			{
-				this.comboBox_StartCHNum.SelectedIndex = (int)this.GennelSetData.StartCHNum;
+				this.comboBox_StartCHNum.SelectedIndex = (int)this.GeneralSetData.StartCHNum;
 			}
 			this.label_RecordExportPwd.Visible = Form1.RecordFuncFlg;
 			this.textBox_RecordExportPwd.Visible = Form1.RecordFuncFlg;
@@ -486,63 +486,63 @@ namespace WelnoTix
         /// </summary>
         private void FormDataSave()
         {
-            GennelSetData.RadioAlias = this.textBox_RadioName.Text;
+            GeneralSetData.RadioAlias = this.textBox_RadioName.Text;
             // The title-bar close can arrive while the box still has focus, before Leave has
             // restored a valid number, so Leave runs here first.
             textBox_RadioID_Leave(this, EventArgs.Empty);
-            GennelSetData.RadioID = Convert.ToInt32(textBox_RadioID.Text);
-            GennelSetData.ProgramPwd = this.textBox_PCProgramPwd.Text;
-            GennelSetData.CallAlertToneDuration = (int)numericUpDown_CallAlertToneDuration.Value;
-            GennelSetData.ScanDigitalHangTime = (int)numericUpDown_ScanDigitalHangTime.Value;
-            GennelSetData.ScanAnalogHangTime = (int)numericUpDown_ScanAnalogHangTime.Value;
-            GennelSetData.TxPreambleDuration = (int)numericUpDown_TxPreambleDuration.Value;
-            GennelSetData.RxLowBatteryInterval = (int)numericUpDown_RxLowBatteryInterval.Value;
-            GennelSetData.SavePreamble = GeneralFunction.BoolToByte(this.checkBox_SavePreamble.Checked);
-            GennelSetData.SaveModeReceive = GeneralFunction.BoolToByte(this.checkBox_SaveModeReceive.Checked);
-            GennelSetData.DisableAllLeds = GeneralFunction.BoolToByte(this.checkBox_DisableAllLEDS.Checked);
-            GennelSetData.ChVoiceAnnouncement = GeneralFunction.BoolToByte(this.checkBox_CHVoiceAnnouncement.Checked);
-            GennelSetData.FunctionVoiceAnnouncement = GeneralFunction.BoolToByte(this.checkBox_FunctionVoice.Checked);
-            GennelSetData.PowerOn = GeneralFunction.BoolToByte(this.checkBox_PowerOn.Checked);
-            GennelSetData.Alarm = GeneralFunction.BoolToByte(this.checkBox_Alarm.Checked);
-            GennelSetData.Receive = GeneralFunction.BoolToByte(this.checkBox_Receive.Checked);
-            GennelSetData.ReceiveMessage = GeneralFunction.BoolToByte(this.checkBox_ReceiveMessage.Checked);
-            GennelSetData.GPSSwitch = GeneralFunction.BoolToByte(this.checkBox_GPSSwitch.Checked);
-            GennelSetData.GPSTransfer = GeneralFunction.BoolToByte(this.checkBox_GPSTransfer.Checked);
-            GennelSetData.FallAlarm = GeneralFunction.BoolToByte(this.checkBox_FallAlarm.Checked);            
-            GennelSetData.VoiceAnnouncement = (byte)this.comboBox_VoiceAnnouncement.SelectedIndex;
-            GennelSetData.VoiceAnnouncementType = (byte)this.comboBox_VoiceAnnouncementType.SelectedIndex;
+            GeneralSetData.RadioID = Convert.ToInt32(textBox_RadioID.Text);
+            GeneralSetData.ProgramPwd = this.textBox_PCProgramPwd.Text;
+            GeneralSetData.CallAlertToneDuration = (int)numericUpDown_CallAlertToneDuration.Value;
+            GeneralSetData.ScanDigitalHangTime = (int)numericUpDown_ScanDigitalHangTime.Value;
+            GeneralSetData.ScanAnalogHangTime = (int)numericUpDown_ScanAnalogHangTime.Value;
+            GeneralSetData.TxPreambleDuration = (int)numericUpDown_TxPreambleDuration.Value;
+            GeneralSetData.RxLowBatteryInterval = (int)numericUpDown_RxLowBatteryInterval.Value;
+            GeneralSetData.SavePreamble = GeneralFunction.BoolToByte(this.checkBox_SavePreamble.Checked);
+            GeneralSetData.SaveModeReceive = GeneralFunction.BoolToByte(this.checkBox_SaveModeReceive.Checked);
+            GeneralSetData.DisableAllLeds = GeneralFunction.BoolToByte(this.checkBox_DisableAllLEDS.Checked);
+            GeneralSetData.ChVoiceAnnouncement = GeneralFunction.BoolToByte(this.checkBox_CHVoiceAnnouncement.Checked);
+            GeneralSetData.FunctionVoiceAnnouncement = GeneralFunction.BoolToByte(this.checkBox_FunctionVoice.Checked);
+            GeneralSetData.PowerOn = GeneralFunction.BoolToByte(this.checkBox_PowerOn.Checked);
+            GeneralSetData.Alarm = GeneralFunction.BoolToByte(this.checkBox_Alarm.Checked);
+            GeneralSetData.Receive = GeneralFunction.BoolToByte(this.checkBox_Receive.Checked);
+            GeneralSetData.ReceiveMessage = GeneralFunction.BoolToByte(this.checkBox_ReceiveMessage.Checked);
+            GeneralSetData.GPSSwitch = GeneralFunction.BoolToByte(this.checkBox_GPSSwitch.Checked);
+            GeneralSetData.GPSTransfer = GeneralFunction.BoolToByte(this.checkBox_GPSTransfer.Checked);
+            GeneralSetData.FallAlarm = GeneralFunction.BoolToByte(this.checkBox_FallAlarm.Checked);            
+            GeneralSetData.VoiceAnnouncement = (byte)this.comboBox_VoiceAnnouncement.SelectedIndex;
+            GeneralSetData.VoiceAnnouncementType = (byte)this.comboBox_VoiceAnnouncementType.SelectedIndex;
             // The mute text is stored as 2 in both languages, also from M34's two-item list. Every
             // other selection is stored by its index.
             if (this.comboBox_StartupVoiceSelect.Text == "静音" || this.comboBox_StartupVoiceSelect.Text == "Mute")
             {
-                GennelSetData.PowerOnAnnouncementSelect = 2;
+                GeneralSetData.PowerOnAnnouncementSelect = 2;
             }
             else
             {
-                GennelSetData.PowerOnAnnouncementSelect = (byte)this.comboBox_StartupVoiceSelect.SelectedIndex;
+                GeneralSetData.PowerOnAnnouncementSelect = (byte)this.comboBox_StartupVoiceSelect.SelectedIndex;
             }
             
-            GennelSetData.DisableAllTone = GeneralFunction.BoolToByte(this.checkBox_DisableAllTone.Checked);
-            GennelSetData.ChFreeIndTone = GeneralFunction.BoolToByte(this.checkBox_CHFreeIndTone.Checked);
-            GennelSetData.CallTone = (byte)this.comboBox_TalkPermitTone.SelectedIndex;
-            GennelSetData.CallEndTone = (byte)this.comboBox_TalkEndTone.SelectedIndex;
-            GennelSetData.EncryptionType = (byte)this.comboBox_EncryptionType.SelectedIndex;
-            GennelSetData.StartupTone = GeneralFunction.BoolToByte(this.checkBox_StartupTone.Checked);
-            GennelSetData.ForbiddenTone = GeneralFunction.BoolToByte(this.checkBox_BanTxTone.Checked);
-            GennelSetData.MessageTone = GeneralFunction.BoolToByte(this.checkBox_MsgTone.Checked);
-            GennelSetData.CallEndToneEn = GeneralFunction.BoolToByte(this.checkBox_TalkEndTone.Checked);
-            GennelSetData.CallBackCallReset = (byte)this.comboBox_CallBackCallReset.SelectedIndex;
-            GennelSetData.ChannelMode = (byte)this.comboBox_ChannelMode.SelectedIndex;           
-            GennelSetData.LoneWorkerResponseTime = (int)numericUpDown_LoneWorkerResponseTime.Value;
-            GennelSetData.LoneWorkerReminderTime = (int)numericUpDown_LoneWorkerReminderTime.Value; ;
-            GennelSetData.TakaroundGrpCallHangTime = (int)numericUpDown_GrpCallHangTime.Value;
-            GennelSetData.TakaroundPriCallHangTime = (int)numericUpDown_PrivateCallHangTime.Value;
-            GennelSetData.TakaroundMixCallHangTime = (int)numericUpDown_MixedHangTime.Value;            
-            GennelSetData.RecordEn = GeneralFunction.BoolToByte(this.checkBox_RecordSwitch.Checked);
-            GennelSetData.DenoiseEn = GeneralFunction.BoolToByte(this.checkBox_NoiseReduction.Checked);            
-            GennelSetData.MonitorType = (byte)this.comboBox_MonitorType.SelectedIndex;
-            GennelSetData.VoxSensitivity = (byte)this.comboBox_VoxSensitivity.SelectedIndex;
-            GennelSetData.RadioDisabled = GeneralFunction.BoolToByte(this.checkBox_RemoteKilled.Checked);
+            GeneralSetData.DisableAllTone = GeneralFunction.BoolToByte(this.checkBox_DisableAllTone.Checked);
+            GeneralSetData.ChFreeIndTone = GeneralFunction.BoolToByte(this.checkBox_CHFreeIndTone.Checked);
+            GeneralSetData.CallTone = (byte)this.comboBox_TalkPermitTone.SelectedIndex;
+            GeneralSetData.CallEndTone = (byte)this.comboBox_TalkEndTone.SelectedIndex;
+            GeneralSetData.EncryptionType = (byte)this.comboBox_EncryptionType.SelectedIndex;
+            GeneralSetData.StartupTone = GeneralFunction.BoolToByte(this.checkBox_StartupTone.Checked);
+            GeneralSetData.ForbiddenTone = GeneralFunction.BoolToByte(this.checkBox_BanTxTone.Checked);
+            GeneralSetData.MessageTone = GeneralFunction.BoolToByte(this.checkBox_MsgTone.Checked);
+            GeneralSetData.CallEndToneEn = GeneralFunction.BoolToByte(this.checkBox_TalkEndTone.Checked);
+            GeneralSetData.CallBackCallReset = (byte)this.comboBox_CallBackCallReset.SelectedIndex;
+            GeneralSetData.ChannelMode = (byte)this.comboBox_ChannelMode.SelectedIndex;           
+            GeneralSetData.LoneWorkerResponseTime = (int)numericUpDown_LoneWorkerResponseTime.Value;
+            GeneralSetData.LoneWorkerReminderTime = (int)numericUpDown_LoneWorkerReminderTime.Value; ;
+            GeneralSetData.TakaroundGrpCallHangTime = (int)numericUpDown_GrpCallHangTime.Value;
+            GeneralSetData.TakaroundPriCallHangTime = (int)numericUpDown_PrivateCallHangTime.Value;
+            GeneralSetData.TakaroundMixCallHangTime = (int)numericUpDown_MixedHangTime.Value;            
+            GeneralSetData.RecordEn = GeneralFunction.BoolToByte(this.checkBox_RecordSwitch.Checked);
+            GeneralSetData.DenoiseEn = GeneralFunction.BoolToByte(this.checkBox_NoiseReduction.Checked);            
+            GeneralSetData.MonitorType = (byte)this.comboBox_MonitorType.SelectedIndex;
+            GeneralSetData.VoxSensitivity = (byte)this.comboBox_VoxSensitivity.SelectedIndex;
+            GeneralSetData.RadioDisabled = GeneralFunction.BoolToByte(this.checkBox_RemoteKilled.Checked);
             // The main channel is stored as a ChList index found by alias. The first channel with
             // that alias wins, and 0 is used if none matches. The byte cast keeps only the low 8
             // bits, so index 300 would be stored as 44.
@@ -555,20 +555,20 @@ namespace WelnoTix
                     break;
                 }
             }
-            GennelSetData.MainCH = (byte)index; 
-            GennelSetData.Companding = GeneralFunction.BoolToByte(this.checkBox_Companding.Checked);
-            GennelSetData.MenuItem_KeypadDisable = GeneralFunction.BoolToByte(this.checkBox_KeypadDisable.Checked);
-            GennelSetData.MenuItem_LanguageSelect = (byte)this.comboBox_LanguageSelect.SelectedIndex;
-            GennelSetData.MicGain = (byte)this.comboBox_MICGain.SelectedIndex;
-            GennelSetData.ContextualModel = (byte)this.comboBox_Profiles.SelectedIndex;
-            GennelSetData.RecordExportPWD = this.textBox_RecordExportPwd.Text;
-            GennelSetData.MenuItem_PowerOnPWD = this.textBox_PowerOnPassword.Text;
-            GennelSetData.MenuItem_PowerUpPWDEn = GeneralFunction.BoolToByte(this.checkBox_PwdAndLockEn.Checked);
+            GeneralSetData.MainCH = (byte)index; 
+            GeneralSetData.Companding = GeneralFunction.BoolToByte(this.checkBox_Companding.Checked);
+            GeneralSetData.MenuItem_KeypadDisable = GeneralFunction.BoolToByte(this.checkBox_KeypadDisable.Checked);
+            GeneralSetData.MenuItem_LanguageSelect = (byte)this.comboBox_LanguageSelect.SelectedIndex;
+            GeneralSetData.MicGain = (byte)this.comboBox_MICGain.SelectedIndex;
+            GeneralSetData.ContextualModel = (byte)this.comboBox_Profiles.SelectedIndex;
+            GeneralSetData.RecordExportPWD = this.textBox_RecordExportPwd.Text;
+            GeneralSetData.MenuItem_PowerOnPWD = this.textBox_PowerOnPassword.Text;
+            GeneralSetData.MenuItem_PowerUpPWDEn = GeneralFunction.BoolToByte(this.checkBox_PwdAndLockEn.Checked);
             // This is a position in the filtered start-channel list, not a ChList or zone slot
             // index, so it shifts when earlier slots are empty or hold type 3 channels.
-            GennelSetData.StartCHNum = (byte)this.comboBox_StartCHNum.SelectedIndex;
-            GennelSetData.GpsOutputMode = (byte)this.cBox_GpsOutputMode.SelectedIndex;
-            GennelSetData.GpsAutoReportTime = (byte)this.cmbGPSAutoReportTime.SelectedIndex;
+            GeneralSetData.StartCHNum = (byte)this.comboBox_StartCHNum.SelectedIndex;
+            GeneralSetData.GpsOutputMode = (byte)this.cBox_GpsOutputMode.SelectedIndex;
+            GeneralSetData.GpsAutoReportTime = (byte)this.cmbGPSAutoReportTime.SelectedIndex;
         }
 
         private void button_OK_Click(object sender, EventArgs e)

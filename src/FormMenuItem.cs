@@ -88,7 +88,7 @@ namespace WelnoTix
         /// FormInit reads every field from this object and FormDataSave writes every field back,
         /// both without a null check. The constructor therefore needs a non-null argument.
         /// </summary>
-        private GeneralSetInfoData GennelSetData = null;
+        private GeneralSetInfoData GeneralSetData = null;
 
         private TextBox textBox_BootWelcomeMessage;
 
@@ -116,7 +116,7 @@ namespace WelnoTix
         /// </summary>
         public FormMenuItem(GeneralSetInfoData data)
         {
-            this.GennelSetData = data;
+            this.GeneralSetData = data;
             this.InitializeComponent();
             // Hidden checkboxes are still loaded by FormInit and written by FormDataSave, so their
             // stored bytes pass through this dialog unchanged. RadioCheck keeps its X position and
@@ -179,36 +179,36 @@ namespace WelnoTix
         /// </summary>
         private void FormInit()
         {
-            this.textBox_BootWelcomeMessage.Text = this.GennelSetData.MenuItem_PowerOnMessage;
-            this.numericUpDown_MenuHangTime.Value = (int)this.GennelSetData.MenuItem_MenuHangTime;
-            this.numericUpDown_BacklightTime.Value = (int)this.GennelSetData.MenuItem_BacklightTime;
+            this.textBox_BootWelcomeMessage.Text = this.GeneralSetData.MenuItem_PowerOnMessage;
+            this.numericUpDown_MenuHangTime.Value = (int)this.GeneralSetData.MenuItem_MenuHangTime;
+            this.numericUpDown_BacklightTime.Value = (int)this.GeneralSetData.MenuItem_BacklightTime;
 
-            this.checkBox_TextMessage.Checked = GeneralFunction.ByteToBool(this.GennelSetData.MenuItem_TextMessage);
-            this.checkBox_CallAlert.Checked = GeneralFunction.ByteToBool(this.GennelSetData.MenuItem_CallAlert);
-            this.checkBox_Edit.Checked = GeneralFunction.ByteToBool(this.GennelSetData.MenuItem_Edit);
-            this.checkBox_ManualDial.Checked = GeneralFunction.ByteToBool(this.GennelSetData.MenuItem_ManualDial);
-            this.checkBox_RadioCheck.Checked = GeneralFunction.ByteToBool(this.GennelSetData.MenuItem_RadioCheck);
-            this.checkBox_RemoteMonitor.Checked = GeneralFunction.ByteToBool(this.GennelSetData.MenuItem_RemoteMonitor);
-            this.checkBox_ProgramKey.Checked = GeneralFunction.ByteToBool(this.GennelSetData.MenuItem_ProgramKey);
-            this.checkBox_RadioEnable.Checked = GeneralFunction.ByteToBool(this.GennelSetData.MenuItem_RadioEn);
-            this.checkBox_RadioDisable.Checked = GeneralFunction.ByteToBool(this.GennelSetData.MenuItem_RadioDisable);
-            this.checkBox_Talkaround.Checked = GeneralFunction.ByteToBool(this.GennelSetData.MenuItem_Talkaround);
-            this.checkBox_ToneOrAlert.Checked = GeneralFunction.ByteToBool(this.GennelSetData.MenuItem_ToneorAlert);
-            this.checkBox_Power.Checked = GeneralFunction.ByteToBool(this.GennelSetData.MenuItem_Power);
-            this.checkBox_Backlight.Checked = GeneralFunction.ByteToBool(this.GennelSetData.MenuItem_Backlight);
-            this.checkBox_IntroScreen.Checked = GeneralFunction.ByteToBool(this.GennelSetData.MenuItem_IntroScreen);
-            this.checkBox_KeyboardLock.Checked = GeneralFunction.ByteToBool(this.GennelSetData.MenuItem_KeyboardLock);
-            this.checkBox_LEDIndicator.Checked = GeneralFunction.ByteToBool(this.GennelSetData.MenuItem_LEDIndicator);
-            this.checkBox_Squelch.Checked = GeneralFunction.ByteToBool(this.GennelSetData.MenuItem_Squelch);
-            this.checkBox_PwdandLock.Checked = GeneralFunction.ByteToBool(this.GennelSetData.MenuItem_PWDandLock);
-            this.checkBox_Vox.Checked = GeneralFunction.ByteToBool(this.GennelSetData.MenuItem_Vox);
+            this.checkBox_TextMessage.Checked = GeneralFunction.ByteToBool(this.GeneralSetData.MenuItem_TextMessage);
+            this.checkBox_CallAlert.Checked = GeneralFunction.ByteToBool(this.GeneralSetData.MenuItem_CallAlert);
+            this.checkBox_Edit.Checked = GeneralFunction.ByteToBool(this.GeneralSetData.MenuItem_Edit);
+            this.checkBox_ManualDial.Checked = GeneralFunction.ByteToBool(this.GeneralSetData.MenuItem_ManualDial);
+            this.checkBox_RadioCheck.Checked = GeneralFunction.ByteToBool(this.GeneralSetData.MenuItem_RadioCheck);
+            this.checkBox_RemoteMonitor.Checked = GeneralFunction.ByteToBool(this.GeneralSetData.MenuItem_RemoteMonitor);
+            this.checkBox_ProgramKey.Checked = GeneralFunction.ByteToBool(this.GeneralSetData.MenuItem_ProgramKey);
+            this.checkBox_RadioEnable.Checked = GeneralFunction.ByteToBool(this.GeneralSetData.MenuItem_RadioEn);
+            this.checkBox_RadioDisable.Checked = GeneralFunction.ByteToBool(this.GeneralSetData.MenuItem_RadioDisable);
+            this.checkBox_Talkaround.Checked = GeneralFunction.ByteToBool(this.GeneralSetData.MenuItem_Talkaround);
+            this.checkBox_ToneOrAlert.Checked = GeneralFunction.ByteToBool(this.GeneralSetData.MenuItem_ToneorAlert);
+            this.checkBox_Power.Checked = GeneralFunction.ByteToBool(this.GeneralSetData.MenuItem_Power);
+            this.checkBox_Backlight.Checked = GeneralFunction.ByteToBool(this.GeneralSetData.MenuItem_Backlight);
+            this.checkBox_IntroScreen.Checked = GeneralFunction.ByteToBool(this.GeneralSetData.MenuItem_IntroScreen);
+            this.checkBox_KeyboardLock.Checked = GeneralFunction.ByteToBool(this.GeneralSetData.MenuItem_KeyboardLock);
+            this.checkBox_LEDIndicator.Checked = GeneralFunction.ByteToBool(this.GeneralSetData.MenuItem_LEDIndicator);
+            this.checkBox_Squelch.Checked = GeneralFunction.ByteToBool(this.GeneralSetData.MenuItem_Squelch);
+            this.checkBox_PwdandLock.Checked = GeneralFunction.ByteToBool(this.GeneralSetData.MenuItem_PWDandLock);
+            this.checkBox_Vox.Checked = GeneralFunction.ByteToBool(this.GeneralSetData.MenuItem_Vox);
 
-            this.checkBox_Missed.Checked = GeneralFunction.ByteToBool(this.GennelSetData.MenuItem_Missed);
-            this.checkBox_Answered.Checked = GeneralFunction.ByteToBool(this.GennelSetData.MenuItem_Answered);
-            this.checkBox_OutgoingRadio.Checked = GeneralFunction.ByteToBool(this.GennelSetData.MenuItem_OutgoingRadio);
+            this.checkBox_Missed.Checked = GeneralFunction.ByteToBool(this.GeneralSetData.MenuItem_Missed);
+            this.checkBox_Answered.Checked = GeneralFunction.ByteToBool(this.GeneralSetData.MenuItem_Answered);
+            this.checkBox_OutgoingRadio.Checked = GeneralFunction.ByteToBool(this.GeneralSetData.MenuItem_OutgoingRadio);
 
-            this.checkBox_Scan.Checked = GeneralFunction.ByteToBool(this.GennelSetData.MenuItem_Scan);
-            this.checkBox_EditList.Checked = GeneralFunction.ByteToBool(this.GennelSetData.MenuItem_EditList);
+            this.checkBox_Scan.Checked = GeneralFunction.ByteToBool(this.GeneralSetData.MenuItem_Scan);
+            this.checkBox_EditList.Checked = GeneralFunction.ByteToBool(this.GeneralSetData.MenuItem_EditList);
         }
 
         /// <summary>
@@ -218,35 +218,35 @@ namespace WelnoTix
         /// </summary>
         private void FormDataSave()
         {
-            this.GennelSetData.MenuItem_MenuHangTime = (byte)this.numericUpDown_MenuHangTime.Value;
-            this.GennelSetData.MenuItem_BacklightTime = (byte)this.numericUpDown_BacklightTime.Value;
-            this.GennelSetData.MenuItem_PowerOnMessage = this.textBox_BootWelcomeMessage.Text;
-            this.GennelSetData.MenuItem_TextMessage = GeneralFunction.BoolToByte(this.checkBox_TextMessage.Checked);
-            this.GennelSetData.MenuItem_CallAlert = GeneralFunction.BoolToByte(this.checkBox_CallAlert.Checked);
-            this.GennelSetData.MenuItem_Edit = GeneralFunction.BoolToByte(this.checkBox_Edit.Checked);
-            this.GennelSetData.MenuItem_ManualDial = GeneralFunction.BoolToByte(this.checkBox_ManualDial.Checked);
-            this.GennelSetData.MenuItem_RadioCheck = GeneralFunction.BoolToByte(this.checkBox_RadioCheck.Checked);
-            this.GennelSetData.MenuItem_RemoteMonitor = GeneralFunction.BoolToByte(this.checkBox_RemoteMonitor.Checked);
-            this.GennelSetData.MenuItem_ProgramKey = GeneralFunction.BoolToByte(this.checkBox_ProgramKey.Checked);
-            this.GennelSetData.MenuItem_RadioEn = GeneralFunction.BoolToByte(this.checkBox_RadioEnable.Checked);
-            this.GennelSetData.MenuItem_RadioDisable = GeneralFunction.BoolToByte(this.checkBox_RadioDisable.Checked);
-            this.GennelSetData.MenuItem_Talkaround = GeneralFunction.BoolToByte(this.checkBox_Talkaround.Checked);
-            this.GennelSetData.MenuItem_ToneorAlert = GeneralFunction.BoolToByte(this.checkBox_ToneOrAlert.Checked);
-            this.GennelSetData.MenuItem_Power = GeneralFunction.BoolToByte(this.checkBox_Power.Checked);
-            this.GennelSetData.MenuItem_Backlight = GeneralFunction.BoolToByte(this.checkBox_Backlight.Checked);
-            this.GennelSetData.MenuItem_IntroScreen = GeneralFunction.BoolToByte(this.checkBox_IntroScreen.Checked);
-            this.GennelSetData.MenuItem_KeyboardLock = GeneralFunction.BoolToByte(this.checkBox_KeyboardLock.Checked);
-            this.GennelSetData.MenuItem_LEDIndicator = GeneralFunction.BoolToByte(this.checkBox_LEDIndicator.Checked);
-            this.GennelSetData.MenuItem_Squelch = GeneralFunction.BoolToByte(this.checkBox_Squelch.Checked);
-            this.GennelSetData.MenuItem_PWDandLock = GeneralFunction.BoolToByte(this.checkBox_PwdandLock.Checked);
-            this.GennelSetData.MenuItem_Vox = GeneralFunction.BoolToByte(this.checkBox_Vox.Checked);
+            this.GeneralSetData.MenuItem_MenuHangTime = (byte)this.numericUpDown_MenuHangTime.Value;
+            this.GeneralSetData.MenuItem_BacklightTime = (byte)this.numericUpDown_BacklightTime.Value;
+            this.GeneralSetData.MenuItem_PowerOnMessage = this.textBox_BootWelcomeMessage.Text;
+            this.GeneralSetData.MenuItem_TextMessage = GeneralFunction.BoolToByte(this.checkBox_TextMessage.Checked);
+            this.GeneralSetData.MenuItem_CallAlert = GeneralFunction.BoolToByte(this.checkBox_CallAlert.Checked);
+            this.GeneralSetData.MenuItem_Edit = GeneralFunction.BoolToByte(this.checkBox_Edit.Checked);
+            this.GeneralSetData.MenuItem_ManualDial = GeneralFunction.BoolToByte(this.checkBox_ManualDial.Checked);
+            this.GeneralSetData.MenuItem_RadioCheck = GeneralFunction.BoolToByte(this.checkBox_RadioCheck.Checked);
+            this.GeneralSetData.MenuItem_RemoteMonitor = GeneralFunction.BoolToByte(this.checkBox_RemoteMonitor.Checked);
+            this.GeneralSetData.MenuItem_ProgramKey = GeneralFunction.BoolToByte(this.checkBox_ProgramKey.Checked);
+            this.GeneralSetData.MenuItem_RadioEn = GeneralFunction.BoolToByte(this.checkBox_RadioEnable.Checked);
+            this.GeneralSetData.MenuItem_RadioDisable = GeneralFunction.BoolToByte(this.checkBox_RadioDisable.Checked);
+            this.GeneralSetData.MenuItem_Talkaround = GeneralFunction.BoolToByte(this.checkBox_Talkaround.Checked);
+            this.GeneralSetData.MenuItem_ToneorAlert = GeneralFunction.BoolToByte(this.checkBox_ToneOrAlert.Checked);
+            this.GeneralSetData.MenuItem_Power = GeneralFunction.BoolToByte(this.checkBox_Power.Checked);
+            this.GeneralSetData.MenuItem_Backlight = GeneralFunction.BoolToByte(this.checkBox_Backlight.Checked);
+            this.GeneralSetData.MenuItem_IntroScreen = GeneralFunction.BoolToByte(this.checkBox_IntroScreen.Checked);
+            this.GeneralSetData.MenuItem_KeyboardLock = GeneralFunction.BoolToByte(this.checkBox_KeyboardLock.Checked);
+            this.GeneralSetData.MenuItem_LEDIndicator = GeneralFunction.BoolToByte(this.checkBox_LEDIndicator.Checked);
+            this.GeneralSetData.MenuItem_Squelch = GeneralFunction.BoolToByte(this.checkBox_Squelch.Checked);
+            this.GeneralSetData.MenuItem_PWDandLock = GeneralFunction.BoolToByte(this.checkBox_PwdandLock.Checked);
+            this.GeneralSetData.MenuItem_Vox = GeneralFunction.BoolToByte(this.checkBox_Vox.Checked);
 
-            this.GennelSetData.MenuItem_Missed = GeneralFunction.BoolToByte(this.checkBox_Missed.Checked);
-            this.GennelSetData.MenuItem_Answered = GeneralFunction.BoolToByte(this.checkBox_Answered.Checked);
-            this.GennelSetData.MenuItem_OutgoingRadio = GeneralFunction.BoolToByte(this.checkBox_OutgoingRadio.Checked);
+            this.GeneralSetData.MenuItem_Missed = GeneralFunction.BoolToByte(this.checkBox_Missed.Checked);
+            this.GeneralSetData.MenuItem_Answered = GeneralFunction.BoolToByte(this.checkBox_Answered.Checked);
+            this.GeneralSetData.MenuItem_OutgoingRadio = GeneralFunction.BoolToByte(this.checkBox_OutgoingRadio.Checked);
 
-            this.GennelSetData.MenuItem_Scan = GeneralFunction.BoolToByte(this.checkBox_Scan.Checked);
-            this.GennelSetData.MenuItem_EditList = GeneralFunction.BoolToByte(this.checkBox_EditList.Checked);
+            this.GeneralSetData.MenuItem_Scan = GeneralFunction.BoolToByte(this.checkBox_Scan.Checked);
+            this.GeneralSetData.MenuItem_EditList = GeneralFunction.BoolToByte(this.checkBox_EditList.Checked);
         }
 
         /// <summary>
