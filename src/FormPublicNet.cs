@@ -17,9 +17,9 @@ namespace WelnoTix
         /// These flags are static, so they keep their state across openings of this dialog and are
         /// read back by InitData.
         /// </summary>
-        public static bool apnEnableFalg;
-        public static bool accountEnableFalg;
-        public static bool accountSwitchFalg;
+        public static bool apnEnableFlag;
+        public static bool accountEnableFlag;
+        public static bool accountSwitchFlag;
 
         public FormPublicNet(PublicNetInfoData publicNetInfoData)
         {
@@ -30,7 +30,7 @@ namespace WelnoTix
             // Order matters: cbb_Transfer and cbb_Url must hold their final items before InitData
             // sets indices, and SetUrl looks regions up in urlDct.
             this.InitComboBoxData();
-            this.InitUrlDec();
+            this.InitUrlDct();
             this.InitData();
             this.SetControlsVisible(false);
         }
@@ -41,7 +41,7 @@ namespace WelnoTix
         /// custom-address label must stay the last combo item, because SetUrl selects the last item
         /// when nothing matches.
         /// </summary>
-        public void InitUrlDec()
+        public void InitUrlDct()
         {
             // Clearing first lets this run again without Add throwing on duplicate keys, and
             // replaces the items loaded from resources.
@@ -156,13 +156,13 @@ namespace WelnoTix
 
             // Setting Checked raises CheckedChanged only when the value changes, which keeps the
             // group's Enabled state in step.
-            chk_APNEnable.Checked = apnEnableFalg;
-            chk_AccountEnable.Checked = accountEnableFalg;
+            chk_APNEnable.Checked = apnEnableFlag;
+            chk_AccountEnable.Checked = accountEnableFlag;
             // AccountSwitch holds the ASCII characters '1' and '0', not the numbers 1 and 0.
             chk_AccountSwitch.Checked = data.AccountSwitch == (byte)'1' ? true : false;
             // Set directly because the designer starts the box checked, so no event fires when the
             // flag is also true.
-            grp_PlatformInfo.Enabled = accountEnableFalg;
+            grp_PlatformInfo.Enabled = accountEnableFlag;
         }
 
         private void InitComboBoxData()
@@ -316,19 +316,19 @@ namespace WelnoTix
 
         private void chk_APNEnable_CheckedChanged(object sender, EventArgs e)
         {
-            apnEnableFalg = chk_APNEnable.Checked;
+            apnEnableFlag = chk_APNEnable.Checked;
             grp_APNInfo.Enabled = chk_APNEnable.Checked;
         }
 
         private void chk_AccountEnable_CheckedChanged(object sender, EventArgs e)
         {
-            accountEnableFalg = chk_AccountEnable.Checked;
-            grp_PlatformInfo.Enabled = accountEnableFalg;
+            accountEnableFlag = chk_AccountEnable.Checked;
+            grp_PlatformInfo.Enabled = accountEnableFlag;
         }
 
         private void chk_AccountSwitch_CheckedChanged(object sender, EventArgs e)
         {
-            accountSwitchFalg = chk_AccountSwitch.Checked;
+            accountSwitchFlag = chk_AccountSwitch.Checked;
         }
     }
 }

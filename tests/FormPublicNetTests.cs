@@ -51,7 +51,7 @@ namespace WelnoTix.Tests
         public void ARegionFillsItsUrlAndCustomizationLetsOneBeTyped()
         {
             DataApplicationInfo data = new DataApplicationInfo();
-            bool apnEnable = FormPublicNet.apnEnableFalg;
+            bool apnEnable = FormPublicNet.apnEnableFlag;
             try
             {
                 using (FormPublicNet form = new FormPublicNet(data.PublicNetInfo))
@@ -74,7 +74,7 @@ namespace WelnoTix.Tests
             }
             finally
             {
-                FormPublicNet.apnEnableFalg = apnEnable;
+                FormPublicNet.apnEnableFlag = apnEnable;
             }
         }
 
@@ -86,10 +86,10 @@ namespace WelnoTix.Tests
         {
             DataApplicationInfo data = new DataApplicationInfo();
             data.PublicNetInfo.Url = stored;
-            bool apnEnable = FormPublicNet.apnEnableFalg;
+            bool apnEnable = FormPublicNet.apnEnableFlag;
             try
             {
-                FormPublicNet.apnEnableFalg = true;
+                FormPublicNet.apnEnableFlag = true;
                 using (FormPublicNet form = new FormPublicNet(data.PublicNetInfo))
                 {
                     Assert.Equal(region, DialogHelper.Find<ComboBox>(form, "cbb_Url").SelectedItem);
@@ -99,7 +99,7 @@ namespace WelnoTix.Tests
             }
             finally
             {
-                FormPublicNet.apnEnableFalg = apnEnable;
+                FormPublicNet.apnEnableFlag = apnEnable;
             }
         }
 
@@ -108,12 +108,12 @@ namespace WelnoTix.Tests
         [InlineData("chk_AccountEnable", "grp_PlatformInfo")]
         public void ASwitchEnablesItsGroupAndIsKeptForTheNextOpening(string switchName, string groupName)
         {
-            bool apnEnable = FormPublicNet.apnEnableFalg;
-            bool accountEnable = FormPublicNet.accountEnableFalg;
+            bool apnEnable = FormPublicNet.apnEnableFlag;
+            bool accountEnable = FormPublicNet.accountEnableFlag;
             try
             {
-                FormPublicNet.apnEnableFalg = false;
-                FormPublicNet.accountEnableFalg = false;
+                FormPublicNet.apnEnableFlag = false;
+                FormPublicNet.accountEnableFlag = false;
                 PublicNetInfoData data = new DataApplicationInfo().PublicNetInfo;
                 using (FormPublicNet form = new FormPublicNet(data))
                 {
@@ -130,8 +130,8 @@ namespace WelnoTix.Tests
             }
             finally
             {
-                FormPublicNet.apnEnableFalg = apnEnable;
-                FormPublicNet.accountEnableFalg = accountEnable;
+                FormPublicNet.apnEnableFlag = apnEnable;
+                FormPublicNet.accountEnableFlag = accountEnable;
             }
         }
     }
