@@ -149,7 +149,7 @@ namespace WelnoTix
         }
         
         // DTMF系统编辑页面
-        private void tabControl2_SelectedIndexChanged(object sender, EventArgs e)
+        private void tabControlSys_SelectedIndexChanged(object sender, EventArgs e)
         {
             // 移动子控件
             tabControlSys.TabPages[CurrentSysTabPageIdx].Controls.Remove(panel1);
@@ -680,7 +680,7 @@ namespace WelnoTix
             resources.ApplyResources(this.tabControlSys, "tabControlSys");
             this.tabControlSys.Name = "tabControlSys";
             this.tabControlSys.SelectedIndex = 0;
-            this.tabControlSys.SelectedIndexChanged += new System.EventHandler(this.tabControl2_SelectedIndexChanged);
+            this.tabControlSys.SelectedIndexChanged += new System.EventHandler(this.tabControlSys_SelectedIndexChanged);
             // 
             // tabPage_Sys1
             // 
