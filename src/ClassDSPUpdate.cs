@@ -180,7 +180,7 @@ namespace WelnoTix
                                     // The length comes from the managed struct, which the native
                                     // call does not update. So the requested number of bytes is
                                     // always copied back.
-                                    Marshal.Copy(_ptr_2, buf, 0, (int)GD_DFU_REQUEST_DATA.Length);
+                                    Marshal.Copy(_ptr_2, buf, 0, GD_DFU_REQUEST_DATA.Length);
 
                                     // Any differing byte counts as a mismatch. The state stays the
                                     // same, and the next pass reads again.
@@ -189,7 +189,7 @@ namespace WelnoTix
                                         (buf[3] == 0x00) &&
                                         (buf[4] == 0x02) &&
                                         (buf[5] == 0x00) && (buf[6] == 0x16) &&
-                                        (buf[7] == (byte)0x00))
+                                        (buf[7] == 0x00))
                                     {
 
                                         protocol_State = PROTOCOL_STATE.STATE3;
@@ -251,14 +251,14 @@ namespace WelnoTix
                                 if (Protocol.GDDFU_Upload(hDle, _ptr) > 0)
                                 {
 
-                                    Marshal.Copy(_ptr_2, buf, 0, (int)GD_DFU_REQUEST_DATA.Length);
+                                    Marshal.Copy(_ptr_2, buf, 0, GD_DFU_REQUEST_DATA.Length);
                                     if ((buf[0] == 0x84) && (buf[1] == 0xA9) &&
                                         (buf[2] == 0x61) &&
                                         (buf[3] == 0x00) &&
                                         (buf[4] == 0x04) &&
                                         (buf[5] == 0x00) && (buf[6] == 0x93) &&
-                                        (buf[7] == (byte)0x00) && (buf[8] == 0x2F) &&
-                                        (buf[9] == (byte)0xB8))
+                                        (buf[7] == 0x00) && (buf[8] == 0x2F) &&
+                                        (buf[9] == 0xB8))
                                     {
                                         protocol_State = PROTOCOL_STATE.STATE5;
                                     }
@@ -328,13 +328,13 @@ namespace WelnoTix
                                 if (Protocol.GDDFU_Upload(hDle, _ptr) > 0)
                                 {
 
-                                    Marshal.Copy(_ptr_2, buf, 0, (int)GD_DFU_REQUEST_DATA.Length);
+                                    Marshal.Copy(_ptr_2, buf, 0, GD_DFU_REQUEST_DATA.Length);
                                     if ((buf[0] == 0x84) && (buf[1] == 0xA9) &&
                                         (buf[2] == 0x61) &&
                                         (buf[3] == 0x00) &&
                                         (buf[4] == 0x04) && (buf[5] == 0x03) &&
-                                        (buf[6] == 0x94) && (buf[7] == (byte)0x00) &&
-                                        (buf[8] == 0x2F) && (buf[9] == (byte)0xBC))
+                                        (buf[6] == 0x94) && (buf[7] == 0x00) &&
+                                        (buf[8] == 0x2F) && (buf[9] == 0xBC))
                                     {
                                         if (cfgaddress < ProgramFileDataLen)
                                         {
@@ -403,14 +403,14 @@ namespace WelnoTix
                                 Marshal.StructureToPtr(GD_DFU_REQUEST_DATA, _ptr, false);
                                 if (Protocol.GDDFU_Upload(hDle, _ptr) > 0)
                                 {
-                                    Marshal.Copy(_ptr_2, buf, 0, (int)GD_DFU_REQUEST_DATA.Length);
+                                    Marshal.Copy(_ptr_2, buf, 0, GD_DFU_REQUEST_DATA.Length);
                                     if ((buf[0] == 0x84) && (buf[1] == 0xA9) &&
                                         (buf[2] == 0x61) &&
                                         (buf[3] == 0x00) &&
                                         (buf[4] == 0x04) &&
                                         (buf[5] == 0x00) && (buf[6] == 0x16) &&
-                                        (buf[7] == (byte)0x00) && (buf[8] == 0x2F) &&
-                                        (buf[9] == (byte)0x3D))
+                                        (buf[7] == 0x00) && (buf[8] == 0x2F) &&
+                                        (buf[9] == 0x3D))
                                     {
                                         protocol_State = PROTOCOL_STATE.STATE9;
                                     }
@@ -467,14 +467,14 @@ namespace WelnoTix
                                 Marshal.StructureToPtr(GD_DFU_REQUEST_DATA, _ptr, false);
                                 if (Protocol.GDDFU_Upload(hDle, _ptr) > 0)
                                 {
-                                    Marshal.Copy(_ptr_2, buf, 0, (int)GD_DFU_REQUEST_DATA.Length);
+                                    Marshal.Copy(_ptr_2, buf, 0, GD_DFU_REQUEST_DATA.Length);
                                     if ((buf[0] == 0x84) && (buf[1] == 0xA9) &&
                                         (buf[2] == 0x61) &&
                                         (buf[3] == 0x00) &&
-                                        (buf[4] == (byte)0x04) &&
+                                        (buf[4] == 0x04) &&
                                         (buf[5] == 0x00) && (buf[6] == 0x93) &&
-                                        (buf[7] == (byte)0x00) && (buf[8] == 0x2F) &&
-                                        (buf[9] == (byte)0xB8))
+                                        (buf[7] == 0x00) && (buf[8] == 0x2F) &&
+                                        (buf[9] == 0xB8))
                                     {
                                         protocol_State = PROTOCOL_STATE.STATE11;
                                     }
@@ -532,14 +532,14 @@ namespace WelnoTix
                                 Marshal.StructureToPtr(GD_DFU_REQUEST_DATA, _ptr, false);
                                 if (Protocol.GDDFU_Upload(hDle, _ptr) > 0)
                                 {
-                                    Marshal.Copy(_ptr_2, buf, 0, (int)GD_DFU_REQUEST_DATA.Length);
+                                    Marshal.Copy(_ptr_2, buf, 0, GD_DFU_REQUEST_DATA.Length);
                                     if ((buf[0] == 0x84) && (buf[1] == 0xA9) &&
                                         (buf[2] == 0x61) &&
                                         (buf[3] == 0x00) &&
                                         (buf[4] == 0x04) &&
                                         (buf[5] == 0x00) && (buf[6] == 0x16) &&
-                                        (buf[7] == (byte)0x00) && (buf[8] == 0x2F) &&
-                                        (buf[9] == (byte)0x3D))
+                                        (buf[7] == 0x00) && (buf[8] == 0x2F) &&
+                                        (buf[9] == 0x3D))
                                     {
                                         protocol_State = PROTOCOL_STATE.STATE13;
                                     }

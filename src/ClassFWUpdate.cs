@@ -173,7 +173,7 @@ namespace WelnoTix
                                 Marshal.StructureToPtr(GD_DFU_REQUEST_DATA, _ptr, false);
                                 if (Protocol.GDDFU_Upload(hDle, _ptr) > 0)
                                 {
-                                    Marshal.Copy(_ptr_2, buf, 0, (int)GD_DFU_REQUEST_DATA.Length);
+                                    Marshal.Copy(_ptr_2, buf, 0, GD_DFU_REQUEST_DATA.Length);
                                     // Only the third reply byte is checked.
                                     if ((buf[2] == 0x41))
                                     {
@@ -278,7 +278,7 @@ namespace WelnoTix
                                 Marshal.StructureToPtr(GD_DFU_REQUEST_DATA, _ptr, false);
                                 if (Protocol.GDDFU_Upload(hDle, _ptr) > 0)
                                 {
-                                    Marshal.Copy(_ptr_2, buf, 0, (int)GD_DFU_REQUEST_DATA.Length);
+                                    Marshal.Copy(_ptr_2, buf, 0, GD_DFU_REQUEST_DATA.Length);
                                     // This reply gets no retries. A single unexpected value fails
                                     // the update.
                                     if ((buf[2] == 0x41))
@@ -328,7 +328,7 @@ namespace WelnoTix
                                     Marshal.StructureToPtr(GD_DFU_REQUEST_DATA, _ptr, false);
                                     if (Protocol.GDDFU_Upload(hDle, _ptr) > 0)
                                     {
-                                        Marshal.Copy(_ptr_2, buf, 0, (int)GD_DFU_REQUEST_DATA.Length);
+                                        Marshal.Copy(_ptr_2, buf, 0, GD_DFU_REQUEST_DATA.Length);
                                         // The packet size comes from reply bytes 2 (low) and 3
                                         // (high). Example: 0x00, 0x04 gives 1024.
                                         data_len = (buf[3] << 8) + buf[2];
@@ -409,7 +409,7 @@ namespace WelnoTix
                                 buf[iTemp++] = 0x56;
                                 buf[iTemp++] = 0x45;
                                 buf[iTemp++] = 0x52;
-                                GD_DFU_REQUEST_DATA.Length = (ushort)(0x06);
+                                GD_DFU_REQUEST_DATA.Length = 0x06;
                                 GD_DFU_REQUEST_DATA.Value = 0x00;
                                 // pData is not set again here. It still points at _ptr_2 from the
                                 // earlier sends.
@@ -432,7 +432,7 @@ namespace WelnoTix
                                 Marshal.StructureToPtr(GD_DFU_REQUEST_DATA, _ptr, false);
                                 if (Protocol.GDDFU_Upload(hDle, _ptr) > 0)
                                 {
-                                    Marshal.Copy(_ptr_2, buf, 0, (int)GD_DFU_REQUEST_DATA.Length);
+                                    Marshal.Copy(_ptr_2, buf, 0, GD_DFU_REQUEST_DATA.Length);
                                     // As in the other replies, the third byte must be 0x41, or
                                     // the device has not taken the image.
                                     if (buf[2] != 0x41)
