@@ -733,7 +733,7 @@ namespace WelnoTix
 
                 // Id and Length are set together so the new slot counts as filled. A Length of 10
                 // matches the 10-digit default ARC4 key.
-                bufArc[row].Length = (Byte)10;
+                bufArc[row].Length = 10;
                 bufArc[row].Id = "FFFFFFFFFF";
 
                 this.dataGridView_ARC4.Rows.Add(1);
@@ -759,7 +759,7 @@ namespace WelnoTix
                 int row = dataGridView_ARC4.RowCount - 1;
 
                 // A Length of 0 marks the slot as empty, so ShowARCData skips it next time.
-                bufArc[row].Length = (Byte)0;
+                bufArc[row].Length = 0;
                 bufArc[row].Id = "";
 
                 this.dataGridView_ARC4.Rows.RemoveAt(row);
@@ -777,7 +777,7 @@ namespace WelnoTix
                 int row = dataGridView_DES.RowCount;
 
                 // A Length of 14 matches the 14-digit default DES key.
-                bufDes[row].Length = (Byte)14;
+                bufDes[row].Length = 14;
                 bufDes[row].Id = "FFFFFFFFFFFFFF";
 
                 this.dataGridView_DES.Rows.Add(1);
@@ -801,7 +801,7 @@ namespace WelnoTix
             {
                 int row = dataGridView_DES.RowCount - 1;
 
-                bufDes[row].Length = (Byte)0;
+                bufDes[row].Length = 0;
                 bufDes[row].Id = "";
 
                 this.dataGridView_DES.Rows.RemoveAt(row);
@@ -819,7 +819,7 @@ namespace WelnoTix
                 int row = dataGridView_AES128.RowCount;
 
                 // A Length of 32 matches the 32-digit default AES-128 key.
-                bufAes128[row].Length = (Byte)32;
+                bufAes128[row].Length = 32;
                 bufAes128[row].Id = "FFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFF";
 
                 this.dataGridView_AES128.Rows.Add(1);
@@ -843,7 +843,7 @@ namespace WelnoTix
             {
                 int row = dataGridView_AES128.RowCount - 1;
 
-                bufAes128[row].Length = (Byte)0;
+                bufAes128[row].Length = 0;
                 bufAes128[row].Id = "";
 
                 this.dataGridView_AES128.Rows.RemoveAt(row);
@@ -861,7 +861,7 @@ namespace WelnoTix
                 int row = dataGridView_AES256.RowCount;
 
                 // A Length of 64 matches the 64-digit default AES-256 key.
-                bufAes256[row].Length = (Byte)64;
+                bufAes256[row].Length = 64;
                 bufAes256[row].Id = "FFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFF";
 
                 this.dataGridView_AES256.Rows.Add(1);
@@ -885,7 +885,7 @@ namespace WelnoTix
             {
                 int row = dataGridView_AES256.RowCount - 1;
 
-                bufAes256[row].Length = (Byte)0;
+                bufAes256[row].Length = 0;
                 bufAes256[row].Id = "";
 
                 this.dataGridView_AES256.Rows.RemoveAt(row);

@@ -102,22 +102,22 @@ namespace WelnoTix
             // index outside its items, throws, so stored values must lie within the designer
             // ranges.
             checkBox_DTMFSideTone.Checked   = GeneralFunction.ByteToBool(bufSys[CurrentSysTabPageIdx].DTMFSideTone);
-            comboBox_PTTID.SelectedIndex    = (Int32)bufSys[CurrentSysTabPageIdx].PTTIDType;
-            comboBox_GroupCode.SelectedIndex= (Int32)bufSys[CurrentSysTabPageIdx].GroupCode;
+            comboBox_PTTID.SelectedIndex    = bufSys[CurrentSysTabPageIdx].PTTIDType;
+            comboBox_GroupCode.SelectedIndex= bufSys[CurrentSysTabPageIdx].GroupCode;
             textBox_KeyUpEncode.Text        = bufSys[CurrentSysTabPageIdx].KeyUpEncode;
             textBox_KeyDownEncode.Text      = bufSys[CurrentSysTabPageIdx].KeyDownEncode;
             numericUpDown_NextSequenceDeceode.Value = bufSys[CurrentSysTabPageIdx].NextSequenceDecode;
             // AutoResetTime and the timing fields are ints widened to decimal; NextSequenceDecode
             // above is already decimal and goes in as it is.
-            numericUpDown_AutoResetTime.Value       = (Decimal)bufSys[CurrentSysTabPageIdx].AutoResetTime;
-            numericUpDown_FirstDigitDelay.Value     = (Decimal)bufSys[CurrentSysTabPageIdx].FirstDigitDelay;
-            numericUpDown_FirstDigitTime.Value      = (Decimal)bufSys[CurrentSysTabPageIdx].FirstDigitTime;
-            numericUpDown_DigitDurationTime.Value   = (Decimal)bufSys[CurrentSysTabPageIdx].DigitDurationTime;
-            numericUpDown_DigitIntervalTime.Value   = (Decimal)bufSys[CurrentSysTabPageIdx].DigitIntervalTime;
-            numericUpDown_DigitTime.Value           = (Decimal)bufSys[CurrentSysTabPageIdx].DigitTime;
+            numericUpDown_AutoResetTime.Value       = bufSys[CurrentSysTabPageIdx].AutoResetTime;
+            numericUpDown_FirstDigitDelay.Value     = bufSys[CurrentSysTabPageIdx].FirstDigitDelay;
+            numericUpDown_FirstDigitTime.Value      = bufSys[CurrentSysTabPageIdx].FirstDigitTime;
+            numericUpDown_DigitDurationTime.Value   = bufSys[CurrentSysTabPageIdx].DigitDurationTime;
+            numericUpDown_DigitIntervalTime.Value   = bufSys[CurrentSysTabPageIdx].DigitIntervalTime;
+            numericUpDown_DigitTime.Value           = bufSys[CurrentSysTabPageIdx].DigitTime;
             // A stored value of 90 makes the change handler show the text overlay instead of the
             // number.
-            numericUpDown_DKeyAssignment.Value      = (Decimal)bufSys[CurrentSysTabPageIdx].DKeyAssignment;
+            numericUpDown_DKeyAssignment.Value      = bufSys[CurrentSysTabPageIdx].DKeyAssignment;
         }
         // 显示DTMF编码数据
         private void ShowDTMFEncodeData()
@@ -142,7 +142,7 @@ namespace WelnoTix
             {
                 bufDecode[CurrentDecodeTabPageIdx].Type = 0;
             }
-            comboBox_ResponeType.SelectedIndex  = (Byte)bufDecode[CurrentDecodeTabPageIdx].Type;
+            comboBox_ResponeType.SelectedIndex  = bufDecode[CurrentDecodeTabPageIdx].Type;
             // Uppercased for display; the TextChanged handler then stores the uppercase text back,
             // so Id must not be null here.
             textBox_DTMFID.Text                 = bufDecode[CurrentDecodeTabPageIdx].Id.ToUpper();

@@ -309,7 +309,7 @@ namespace WelnoTix
 			this.comboBox_MainCH.Items.Clear();
 			// Only channels with ChType below 3 are offered. mainCHItems keys are ChList indexes,
 			// added in the same order as the combo items.
-			for (int i = 0; i < (int)Form1.MAX_CHANNEL_LIST_CNT; i++)
+			for (int i = 0; i < Form1.MAX_CHANNEL_LIST_CNT; i++)
 			{
 				if (this.dataApp.ChList[i].ChType < 3)
 				{
@@ -321,39 +321,39 @@ namespace WelnoTix
 			// listed. First throws InvalidOperationException when no channel has ChType below 3.
 			// The match is by alias, so a filtered-out channel sharing an alias with a listed one
 			// still passes.
-			if (this.mainCHItems.ContainsValue(this.dataApp.ChList[(int)this.dataApp.GeneralSetInfo.MainCH].ChAlias))
+			if (this.mainCHItems.ContainsValue(this.dataApp.ChList[this.dataApp.GeneralSetInfo.MainCH].ChAlias))
 			{
-				this.comboBox_MainCH.Text = this.dataApp.ChList[(int)this.dataApp.GeneralSetInfo.MainCH].ChAlias;
+				this.comboBox_MainCH.Text = this.dataApp.ChList[this.dataApp.GeneralSetInfo.MainCH].ChAlias;
 			}
 			else
 			{
-				this.comboBox_MainCH.Text = this.mainCHItems.First<KeyValuePair<int, string>>().Value;
+				this.comboBox_MainCH.Text = this.mainCHItems.First().Value;
 			}
 			this.textBox_RadioName.Text = this.GeneralSetData.RadioAlias;
 			this.textBox_RadioID.Text = this.GeneralSetData.RadioID.ToString();
 			// The last accepted ID, which textBox_RadioID_Leave restores when the typed one is
 			// invalid.
-			this.bufRadioID = (int)this.GeneralSetData.RadioID;
+			this.bufRadioID = this.GeneralSetData.RadioID;
 			this.textBox_PCProgramPwd.Text = this.GeneralSetData.ProgramPwd;
-			this.comboBox_TalkPermitTone.SelectedIndex = (int)this.GeneralSetData.CallTone;
-			this.comboBox_TalkEndTone.SelectedIndex = (int)this.GeneralSetData.CallEndTone;
-			this.comboBox_MonitorType.SelectedIndex = (int)this.GeneralSetData.MonitorType;
-			this.comboBox_VoxSensitivity.SelectedIndex = (int)this.GeneralSetData.VoxSensitivity;
-			this.comboBox_VoiceAnnouncement.SelectedIndex = (int)this.GeneralSetData.VoiceAnnouncement;
-			this.comboBox_VoiceAnnouncementType.SelectedIndex = (int)this.GeneralSetData.VoiceAnnouncementType;
-			this.comboBox_EncryptionType.SelectedIndex = (int)this.GeneralSetData.EncryptionType;
-			this.comboBox_CallBackCallReset.SelectedIndex = (int)this.GeneralSetData.CallBackCallReset;
-			this.comboBox_ChannelMode.SelectedIndex = (int)this.GeneralSetData.ChannelMode;
-			this.numericUpDown_CallAlertToneDuration.Value = (decimal)this.GeneralSetData.CallAlertToneDuration;
-			this.numericUpDown_ScanDigitalHangTime.Value = (decimal)this.GeneralSetData.ScanDigitalHangTime;
-			this.numericUpDown_ScanAnalogHangTime.Value = (decimal)this.GeneralSetData.ScanAnalogHangTime;
-			this.numericUpDown_LoneWorkerResponseTime.Value = (decimal)this.GeneralSetData.LoneWorkerResponseTime;
-			this.numericUpDown_LoneWorkerReminderTime.Value = (decimal)this.GeneralSetData.LoneWorkerReminderTime;
-			this.numericUpDown_TxPreambleDuration.Value = (decimal)this.GeneralSetData.TxPreambleDuration;
-			this.numericUpDown_RxLowBatteryInterval.Value = (decimal)this.GeneralSetData.RxLowBatteryInterval;
-			this.numericUpDown_GrpCallHangTime.Value = (decimal)this.GeneralSetData.TakaroundGrpCallHangTime;
-			this.numericUpDown_PrivateCallHangTime.Value = (decimal)this.GeneralSetData.TakaroundPriCallHangTime;
-			this.numericUpDown_MixedHangTime.Value = (decimal)this.GeneralSetData.TakaroundMixCallHangTime;
+			this.comboBox_TalkPermitTone.SelectedIndex = this.GeneralSetData.CallTone;
+			this.comboBox_TalkEndTone.SelectedIndex = this.GeneralSetData.CallEndTone;
+			this.comboBox_MonitorType.SelectedIndex = this.GeneralSetData.MonitorType;
+			this.comboBox_VoxSensitivity.SelectedIndex = this.GeneralSetData.VoxSensitivity;
+			this.comboBox_VoiceAnnouncement.SelectedIndex = this.GeneralSetData.VoiceAnnouncement;
+			this.comboBox_VoiceAnnouncementType.SelectedIndex = this.GeneralSetData.VoiceAnnouncementType;
+			this.comboBox_EncryptionType.SelectedIndex = this.GeneralSetData.EncryptionType;
+			this.comboBox_CallBackCallReset.SelectedIndex = this.GeneralSetData.CallBackCallReset;
+			this.comboBox_ChannelMode.SelectedIndex = this.GeneralSetData.ChannelMode;
+			this.numericUpDown_CallAlertToneDuration.Value = this.GeneralSetData.CallAlertToneDuration;
+			this.numericUpDown_ScanDigitalHangTime.Value = this.GeneralSetData.ScanDigitalHangTime;
+			this.numericUpDown_ScanAnalogHangTime.Value = this.GeneralSetData.ScanAnalogHangTime;
+			this.numericUpDown_LoneWorkerResponseTime.Value = this.GeneralSetData.LoneWorkerResponseTime;
+			this.numericUpDown_LoneWorkerReminderTime.Value = this.GeneralSetData.LoneWorkerReminderTime;
+			this.numericUpDown_TxPreambleDuration.Value = this.GeneralSetData.TxPreambleDuration;
+			this.numericUpDown_RxLowBatteryInterval.Value = this.GeneralSetData.RxLowBatteryInterval;
+			this.numericUpDown_GrpCallHangTime.Value = this.GeneralSetData.TakaroundGrpCallHangTime;
+			this.numericUpDown_PrivateCallHangTime.Value = this.GeneralSetData.TakaroundPriCallHangTime;
+			this.numericUpDown_MixedHangTime.Value = this.GeneralSetData.TakaroundMixCallHangTime;
 			this.checkBox_SavePreamble.Checked = GeneralFunction.ByteToBool(this.GeneralSetData.SavePreamble);
 			this.checkBox_SaveModeReceive.Checked = GeneralFunction.ByteToBool(this.GeneralSetData.SaveModeReceive);
 			this.checkBox_DisableAllTone.Checked = GeneralFunction.ByteToBool(this.GeneralSetData.DisableAllTone);
@@ -366,9 +366,9 @@ namespace WelnoTix
 			this.checkBox_TalkEndTone.Checked = GeneralFunction.ByteToBool(this.GeneralSetData.CallEndToneEn);
 			this.checkBox_PwdAndLockEn.Checked = GeneralFunction.ByteToBool(this.GeneralSetData.MenuItem_PowerUpPWDEn);
 			this.textBox_PowerOnPassword.Text = this.GeneralSetData.MenuItem_PowerOnPWD;
-			this.comboBox_LanguageSelect.SelectedIndex = (int)this.GeneralSetData.MenuItem_LanguageSelect;
-			this.comboBox_MICGain.SelectedIndex = (int)this.GeneralSetData.MicGain;
-			this.comboBox_Profiles.SelectedIndex = (int)this.GeneralSetData.ContextualModel;
+			this.comboBox_LanguageSelect.SelectedIndex = this.GeneralSetData.MenuItem_LanguageSelect;
+			this.comboBox_MICGain.SelectedIndex = this.GeneralSetData.MicGain;
+			this.comboBox_Profiles.SelectedIndex = this.GeneralSetData.ContextualModel;
 			this.textBox_RecordExportPwd.Text = this.GeneralSetData.RecordExportPWD;
 			this.checkBox_RemoteKilled.Checked = GeneralFunction.ByteToBool(this.GeneralSetData.RadioDisabled);
 			this.checkBox_KeypadDisable.Checked = GeneralFunction.ByteToBool(this.GeneralSetData.MenuItem_KeypadDisable);
@@ -383,12 +383,12 @@ namespace WelnoTix
 			this.checkBox_GPSSwitch.Checked = GeneralFunction.ByteToBool(this.GeneralSetData.GPSSwitch);
 			this.checkBox_GPSTransfer.Checked = GeneralFunction.ByteToBool(this.GeneralSetData.GPSTransfer);
 			this.checkBox_FallAlarm.Checked = GeneralFunction.ByteToBool(this.GeneralSetData.FallAlarm);
-			this.cBox_GpsOutputMode.SelectedIndex = (int)this.GeneralSetData.GpsOutputMode;
-			this.cmbGPSAutoReportTime.SelectedIndex = (int)this.GeneralSetData.GpsAutoReportTime;
+			this.cBox_GpsOutputMode.SelectedIndex = this.GeneralSetData.GpsOutputMode;
+			this.cmbGPSAutoReportTime.SelectedIndex = this.GeneralSetData.GpsAutoReportTime;
 			// M34 and M34i list only the tone and mute, so a stored mute (2) is shown at index 1,
 			// and FormDataSave writes the mute text back as 2. The settings object is left as it
 			// is until the dialog saves.
-			int startupVoice = (int)this.GeneralSetData.PowerOnAnnouncementSelect;
+			int startupVoice = this.GeneralSetData.PowerOnAnnouncementSelect;
 			if ((Form1.MODEL == "M34" || Form1.MODEL == "M34i") && startupVoice == 2)
 	        {
 				startupVoice = 1;
@@ -427,9 +427,9 @@ namespace WelnoTix
 			this.RefreshStartCHNum();
 			// StartCHNum indexes the filtered list built by RefreshStartCHNum. When it is out of
 			// range, nothing is selected and FormDataSave writes 255.
-			if ((int)this.GeneralSetData.StartCHNum < this.comboBox_StartCHNum.Items.Count)
+			if (this.GeneralSetData.StartCHNum < this.comboBox_StartCHNum.Items.Count)
 			{
-				this.comboBox_StartCHNum.SelectedIndex = (int)this.GeneralSetData.StartCHNum;
+				this.comboBox_StartCHNum.SelectedIndex = this.GeneralSetData.StartCHNum;
 			}
 			this.label_RecordExportPwd.Visible = Form1.RecordFuncFlg;
 			this.textBox_RecordExportPwd.Visible = Form1.RecordFuncFlg;
@@ -454,8 +454,6 @@ namespace WelnoTix
 				int startupVoice = this.comboBox_StartupVoiceSelect.SelectedIndex;
 				int y = this.checkBox_FunctionVoice.Location.Y;
 				this.label_StartupVoiceSelect.Location = new Point(x, y);
-				x = 169;
-				y = 24;
 				this.comboBox_StartupVoiceSelect.Location = new Point(this.label_StartupVoiceSelect.Location.X + this.label_StartupVoiceSelect.Size.Width + 5, this.label_StartupVoiceSelect.Location.Y - 4);
 				if (Form1.LanguageFlg == 0)
 				{
@@ -534,7 +532,7 @@ namespace WelnoTix
             GeneralSetData.CallBackCallReset = (byte)this.comboBox_CallBackCallReset.SelectedIndex;
             GeneralSetData.ChannelMode = (byte)this.comboBox_ChannelMode.SelectedIndex;           
             GeneralSetData.LoneWorkerResponseTime = (int)numericUpDown_LoneWorkerResponseTime.Value;
-            GeneralSetData.LoneWorkerReminderTime = (int)numericUpDown_LoneWorkerReminderTime.Value; ;
+            GeneralSetData.LoneWorkerReminderTime = (int)numericUpDown_LoneWorkerReminderTime.Value;
             GeneralSetData.TakaroundGrpCallHangTime = (int)numericUpDown_GrpCallHangTime.Value;
             GeneralSetData.TakaroundPriCallHangTime = (int)numericUpDown_PrivateCallHangTime.Value;
             GeneralSetData.TakaroundMixCallHangTime = (int)numericUpDown_MixedHangTime.Value;            
@@ -821,13 +819,13 @@ namespace WelnoTix
         private void RefreshStartCHNum()
         {         
 			this.comboBox_StartCHNum.Items.Clear();
-			for (int i = 0; i < this.dataApp.ZoneList[(int)Form1.Current_ZoneIdx].ChInfo.Length; i++)
+			for (int i = 0; i < this.dataApp.ZoneList[Form1.Current_ZoneIdx].ChInfo.Length; i++)
 			{
-				if (this.dataApp.ZoneList[(int)Form1.Current_ZoneIdx].ChInfo[i] != 65535 && !(this.dataApp.ChList[(int)this.dataApp.ZoneList[(int)Form1.Current_ZoneIdx].ChInfo[i]].ChType == 3))
+				if (this.dataApp.ZoneList[Form1.Current_ZoneIdx].ChInfo[i] != 65535 && !(this.dataApp.ChList[this.dataApp.ZoneList[Form1.Current_ZoneIdx].ChInfo[i]].ChType == 3))
 				{
 					try
 					{
-						this.comboBox_StartCHNum.Items.Add(this.dataApp.ChList[(int)this.dataApp.ZoneList[(int)Form1.Current_ZoneIdx].ChInfo[i]].ChAlias);
+						this.comboBox_StartCHNum.Items.Add(this.dataApp.ChList[this.dataApp.ZoneList[Form1.Current_ZoneIdx].ChInfo[i]].ChAlias);
 					}
 					catch (Exception)
                     {

@@ -173,15 +173,15 @@ namespace WelnoTix
         }
 
         /// <summary>
-        /// Copies each stored value into its control. The two time bytes are cast to int and
+        /// Copies each stored value into its control. The two time bytes are
         /// assigned to Value, and the power-on message goes straight into the text box. Each
         /// menu-entry byte goes through GeneralFunction.ByteToBool into the matching checkbox.
         /// </summary>
         private void FormInit()
         {
             this.textBox_BootWelcomeMessage.Text = this.GeneralSetData.MenuItem_PowerOnMessage;
-            this.numericUpDown_MenuHangTime.Value = (int)this.GeneralSetData.MenuItem_MenuHangTime;
-            this.numericUpDown_BacklightTime.Value = (int)this.GeneralSetData.MenuItem_BacklightTime;
+            this.numericUpDown_MenuHangTime.Value = this.GeneralSetData.MenuItem_MenuHangTime;
+            this.numericUpDown_BacklightTime.Value = this.GeneralSetData.MenuItem_BacklightTime;
 
             this.checkBox_TextMessage.Checked = GeneralFunction.ByteToBool(this.GeneralSetData.MenuItem_TextMessage);
             this.checkBox_CallAlert.Checked = GeneralFunction.ByteToBool(this.GeneralSetData.MenuItem_CallAlert);

@@ -159,7 +159,7 @@ namespace WelnoTix
             chk_APNEnable.Checked = apnEnableFlag;
             chk_AccountEnable.Checked = accountEnableFlag;
             // AccountSwitch holds the ASCII characters '1' and '0', not the numbers 1 and 0.
-            chk_AccountSwitch.Checked = data.AccountSwitch == (byte)'1' ? true : false;
+            chk_AccountSwitch.Checked = data.AccountSwitch == '1';
             // Set directly because the designer starts the box checked, so no event fires when the
             // flag is also true.
             grp_PlatformInfo.Enabled = accountEnableFlag;
