@@ -249,7 +249,7 @@ namespace WelnoTix
             if (numericUpDown_DKeyAssignment.Value == 90)
             {
                 // LanguageFlg 0 picks the Chinese label, any other value the English one.
-                if (Form1.LanguageFlg == 0)
+                if (Form1.LanguageFlg == (int)Form1.languge.chs)
                 {
                     textBox_DKeyAssignment.Text = "D码";
                 }
@@ -432,7 +432,7 @@ namespace WelnoTix
                 // the same label as the ValueChanged handler for 90.
                 if (numericUpDown_DKeyAssignment.Value == 90)
                 {
-                    if (Form1.LanguageFlg == 0)
+                    if (Form1.LanguageFlg == (int)Form1.languge.chs)
                     {
                         textBox_DKeyAssignment.Text = "D码";
                     }
@@ -458,7 +458,7 @@ namespace WelnoTix
             string path = "";
             // LanguageFlg 0 opens the Chinese help file and topic, any other value the English
             // ones; the file path is built from the program's startup folder.
-            if (Form1.LanguageFlg == 0)
+            if (Form1.LanguageFlg == (int)Form1.languge.chs)
             {
                 path = System.Windows.Forms.Application.StartupPath + "/" + Form1.HelpFilePathch;
                 System.Windows.Forms.Help.ShowHelp(this, path, System.Windows.Forms.HelpNavigator.Topic, "编辑\\DTMF.htm");

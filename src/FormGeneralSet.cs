@@ -248,7 +248,7 @@ namespace WelnoTix
             // the stored fields stay the same.
             if (Form1.MODEL == "M66i")
             {
-                if (Form1.LanguageFlg == 0)
+                if (Form1.LanguageFlg == (int)Form1.languge.chs)
                 {
                     groupBox_LoneWorker.Text = "定时提醒";
                     label_LoneWorkerResponseTime.Text = "定时提醒时间[分]";
@@ -261,7 +261,7 @@ namespace WelnoTix
                     label_LoneWorkerReminderTime.Text = "No Operation Reminder Time[s]";
                 }
             }
-            if (Form1.LanguageFlg == 0)
+            if (Form1.LanguageFlg == (int)Form1.languge.chs)
             {
                 // Pairs the control's Minimum (0, as the designer leaves it unset) with the label
                 // text. This replaces the dictionary loaded from resources in InitializeComponent.
@@ -455,7 +455,7 @@ namespace WelnoTix
 				int y = this.checkBox_FunctionVoice.Location.Y;
 				this.label_StartupVoiceSelect.Location = new Point(x, y);
 				this.comboBox_StartupVoiceSelect.Location = new Point(this.label_StartupVoiceSelect.Location.X + this.label_StartupVoiceSelect.Size.Width + 5, this.label_StartupVoiceSelect.Location.Y - 4);
-				if (Form1.LanguageFlg == 0)
+				if (Form1.LanguageFlg == (int)Form1.languge.chs)
 				{
 					this.groupBox_VoiceAnnouncement.Text = "开机播报";
 					this.comboBox_StartupVoiceSelect.Items.Clear();
@@ -696,7 +696,7 @@ namespace WelnoTix
         private void button_Help_Click(object sender, EventArgs e)
         {
             string url;
-            if (Form1.LanguageFlg == 0)
+            if (Form1.LanguageFlg == (int)Form1.languge.chs)
             {
                 url = Application.StartupPath + "/" + Form1.HelpFilePathch;
                 Help.ShowHelp(this, url, HelpNavigator.Topic, @"编辑\总体设置.htm");

@@ -140,7 +140,7 @@ namespace WelnoTix
             // A LanguageFlg of 0 selects the Chinese texts; any other value selects English. Each
             // dictionary is keyed by the current bound of its box. With the designer Maximum of
             // 65, the backlight map has the keys Minimum and 65.
-            if (Form1.LanguageFlg == 0)
+            if (Form1.LanguageFlg == (int)Form1.languge.chs)
             {
                 this.numericUpDown_BacklightTime.KeyValueRulers = new System.Collections.Generic.Dictionary<decimal, string>
                 {
@@ -302,7 +302,7 @@ namespace WelnoTix
         private void button_Help_Click(object sender, EventArgs e)
         {
             string fileName = "";
-            if (Form1.LanguageFlg == 0)
+            if (Form1.LanguageFlg == (int)Form1.languge.chs)
             {
                 fileName = Application.StartupPath + "/" + Form1.HelpFilePathch;
                 Help.ShowHelp(this, fileName, HelpNavigator.Topic, "编辑\\菜单选项.htm");
@@ -339,7 +339,7 @@ namespace WelnoTix
         /// </summary>
         protected override void WndProc(ref System.Windows.Forms.Message message)
         {
-            if (message.Msg == 274 && ((int)message.WParam & 0xFFF0) == 61536)
+            if (message.Msg == 0x0112 && ((int)message.WParam & 0xFFF0) == 0xF060)
             {
                 this.FormDataSave();
                 this.Close();

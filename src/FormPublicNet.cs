@@ -47,7 +47,7 @@ namespace WelnoTix
             // replaces the items loaded from resources.
             urlDct.Clear();
             cbb_Url.Items.Clear();
-            if (Form1.LanguageFlg == 0)
+            if (Form1.LanguageFlg == (int)Form1.languge.chs)
             {
                 urlDct.Add("中国", "http://blc%d.smart-ptt.com:29999/");
                 urlDct.Add("哥斯达黎加", "http://cs%d.realptt.com:29999/");
@@ -170,7 +170,7 @@ namespace WelnoTix
             // Replaces the three items from resources with two, so the index saved for Transfer is
             // 0 or 1.
             cbb_Transfer.Items.Clear();
-            if (Form1.LanguageFlg == 0)
+            if (Form1.LanguageFlg == (int)Form1.languge.chs)
             {
                 cbb_Transfer.Items.Add("关闭");
                 cbb_Transfer.Items.Add("开启");
